@@ -46,11 +46,8 @@ namespace SING
                     SqlException sqlExp = ex.InnerException.InnerException as SqlException;
 
                     // Establecer mensaje personalizado
-                    Global.Codigo = sqlExp.Number.ToString();
-                    // This method writes the error to Global.Codigo and Global.Mensaje, while the
-                    // other add methods in this class write the inherited Codigo and Mensaje. A
-                    // caller has to read the pair that matches the method it called.
-                    Global.Mensaje = sqlExp.Message;
+                    Codigo = sqlExp.Number.ToString();
+                    Mensaje = sqlExp.Message;
 
                     return -1;
                 }
@@ -145,8 +142,7 @@ namespace SING
                 {
                     db.PedidoListaPrecios.Add(registro);
                     int resp = db.SaveChanges();
-                    // Returns 1 on success. Unlike AgregarPrecioDirecto, errors go to the
-                    // inherited Codigo and Mensaje.
+                    // Returns 1 on success; errors go to the inherited Codigo and Mensaje.
                     return 1;
                 }
                 catch (Exception ex)
@@ -1594,7 +1590,7 @@ namespace SING
         /// </summary>
         /// <param name="nuevoPedido"></param>
         /// <returns></returns>
-        public int AgregarPedido(Pedido nuevoPedido)
+        public int AgregarPedido(EDM.Pedido nuevoPedido)
         {
             // 0 is the failure value, since a saved order always receives a positive identity.
             int numPedido = 0;
@@ -2204,7 +2200,7 @@ namespace SING
         /// </summary>
         /// <param name="planRutaConfig"></param>
         /// <returns></returns>
-        public int AgregarPlanRutaConfiguracionVendedor(PlanRutaConfiguracion planRutaConfig)
+        public int AgregarPlanRutaConfiguracionVendedor(EDM.PlanRutaConfiguracion planRutaConfig)
         {
             using (var db = new SINGEntidades())
             {
@@ -2276,7 +2272,7 @@ namespace SING
         /// </summary>
         /// <param name="codCliente"></param>
         /// <returns></returns>
-        public async Task<PlanRutaConfiguracion> ObtenerPlanRutaConfiguracion(string codCliente)
+        public async Task<EDM.PlanRutaConfiguracion> ObtenerPlanRutaConfiguracion(string codCliente)
         {
             using (var db = new SINGEntidades())
             {
@@ -3374,7 +3370,7 @@ namespace SING
 
                     // Each call adds a new count row. Earlier counts for the same location and
                     // product are kept, not replaced.
-                    InventarioConteo inventarioConteo = new InventarioConteo();
+                    EDM.InventarioConteo inventarioConteo = new EDM.InventarioConteo();
 
                     inventarioConteo.IdInventario = objeto.NoDocumentoAlmacen;
                     inventarioConteo.CodZona = objeto.CodZona;
@@ -4225,7 +4221,7 @@ namespace SING
         /// </summary>
         /// <param name="objeto"></param>
         /// <returns></returns>
-        public async Task<int> ActualizarProspectoSolicitud(ProspectoSolicitud objeto)
+        public async Task<int> ActualizarProspectoSolicitud(EDM.ProspectoSolicitud objeto)
         {
             try
             {
@@ -4422,7 +4418,7 @@ namespace SING
         /// </summary>
         /// <param name="idSolicitud"></param>
         /// <returns></returns>
-        public async Task<ProspectoSolicitud> ObtenerProspectoSolicitud(int idSolicitud)
+        public async Task<EDM.ProspectoSolicitud> ObtenerProspectoSolicitud(int idSolicitud)
         {
             using (var db = new SINGEntidades())
             {
@@ -4613,7 +4609,7 @@ namespace SING
         /// </summary>
         /// <param name="objeto"></param>
         /// <returns></returns>
-        public async Task<int> AgregarProspectoComentario(ProspectoComentario objeto)
+        public async Task<int> AgregarProspectoComentario(EDM.ProspectoComentario objeto)
         {
             using (var db = new SINGEntidades())
             {
@@ -4644,7 +4640,7 @@ namespace SING
         /// </summary>
         /// <param name="idSolicitud"></param>
         /// <returns></returns>
-        public async Task<List<ProspectoComentario>> ObtenerProspectoComentarios(int idSolicitud)
+        public async Task<List<EDM.ProspectoComentario>> ObtenerProspectoComentarios(int idSolicitud)
         {
             using (var db = new SINGEntidades())
             {
