@@ -22,7 +22,8 @@ namespace SING
         public static string DP { get; set; }
         public static string CodigoVendedor { get; set; }
 
-        public static string urlBaseApiSING => ConfigurationManager.AppSettings["urlBaseApiSING"];
+        public static string urlBaseApiSING { get; set; } = ConfigurationManager.AppSettings["urlBaseApiSING"];
+        public static string urlBaseApiInventario { get; set; } = ConfigurationManager.AppSettings["urlBaseApiInventario"];
 
         /// <summary>
         /// Cuts a text to at most longitud characters; null stays null.
