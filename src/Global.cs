@@ -84,7 +84,11 @@ namespace SING
                 var smtp = (SmtpSection)ConfigurationManager.GetSection("system.net/mailSettings/smtp");
                 using (var mensaje = new MailMessage(smtp.From, para, asunto, cuerpo))
                 using (var cliente = new SmtpClient())
+                {
+                    if (cliente.DeliveryMethod == SmtpDeliveryMethod.SpecifiedPickupDirectory)
+                        Directory.CreateDirectory(cliente.PickupDirectoryLocation);
                     cliente.Send(mensaje);
+                }
                 return "Correo enviado a " + para;
             }
             catch (Exception ex)
