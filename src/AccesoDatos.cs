@@ -2000,6 +2000,21 @@ namespace SING
             }
         }
 
+        /// <summary>
+        /// Opciones de menú permitidas a un rol, con su menú, en orden de menú y opción
+        /// </summary>
+        /// <param name="idRol"></param>
+        /// <returns></returns>
+        public List<MenuOpcion> ObtenerOpcionesMenu(string idRol)
+        {
+            using (var db = new SINGEntidades())
+            {
+                return db.MenuOpcion.Include(x => x.Menu)
+                    .Where(x => x.MenuConfigAcceso.Any(a => a.IdRol == idRol))
+                    .OrderBy(x => x.IdMenu).ThenBy(x => x.IdOpcion).ToList();
+            }
+        }
+
         #endregion
 
         #region REPORTERIA

@@ -21,6 +21,13 @@ namespace SING
 
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+
+            using (var acceso = new Acceso())
+            {
+                if (acceso.ShowDialog() != DialogResult.OK)
+                    return;
+                Application.Run(new Principal(acceso.IdRol));
+            }
         }
     }
 }

@@ -919,3 +919,41 @@ SELECT p."IdPlan", p."CustId", p."CodCliente", p."Cliente", p."CodVendedor", p."
        (SELECT c."FrecuenciaVisita" FROM "PlanRutaConfiguracion" c WHERE c."CodCliente" = p."CodCliente" LIMIT 1) AS "FrecuenciaVisita",
        p."FechaAct", p."UsuarioAct"
 FROM "PlanRuta" p;
+
+-- Rows the program reads but never writes.
+INSERT INTO "Configuracion" ("Ambiente") VALUES ('PRUEBA');
+
+INSERT INTO "Rol" ("IdRol", "Descripcion") VALUES ('ADMIN', 'Administrador: todas las opciones');
+
+INSERT INTO "Menu" ("IdMenu", "MenuNombre") VALUES
+ (1, 'Precios y promociones'), (2, 'Pedidos'), (3, 'Almacén'), (4, 'Post venta'), (5, 'Comisiones'), (6, 'Prospectos'), (7, 'Administración');
+
+INSERT INTO "MenuOpcion" ("IdOpcion", "IdMenu", "NombreOpcion", "NombreFormulario", "EsFormularioMDI") VALUES
+ (1, 1, 'Precio directo', 'PromocionesPrecioDirecto', 1),
+ (2, 1, 'Listas de precios', 'PromocionesListaPrecios', 1),
+ (3, 1, 'Promociones de descuento', 'PromocionesDescuento', 1),
+ (4, 1, 'Promociones en especie', 'PromocionesEspecie', 1),
+ (5, 1, 'Descuentos por escala', 'PromocionesEscala', 1),
+ (6, 1, 'Múltiplos de venta', 'MultiploVenta', 1),
+ (7, 1, 'Productos suspendidos para venta', 'SuspendidoVenta', 1),
+ (8, 1, 'Retención directa', 'RetencionDirecta', 1),
+ (9, 2, 'Captura de pedido', 'Pedido', 1),
+ (10, 2, 'Pedidos', 'Pedidos', 1),
+ (11, 2, 'Pedidos retenidos', 'PedidosRetenidos', 1),
+ (12, 2, 'Detalle de ventas', 'VentasDetalle', 1),
+ (13, 2, 'Back order', 'BackOrder', 1),
+ (14, 3, 'Existencias', 'Existencias', 1),
+ (15, 3, 'Ubicaciones', 'Ubicaciones', 1),
+ (16, 3, 'Carga de inventario', 'InventarioCargaDatos', 1),
+ (17, 3, 'Depósitos', 'Depositos', 1),
+ (18, 4, 'Anomalías post venta', 'AnomaliasPostVenta', 1),
+ (19, 5, 'Configuración de comisiones e incentivos', 'ComisionesIncentivoConfiguracion', 1),
+ (20, 5, 'Consulta de comisiones', 'ComisionesConsulta', 1),
+ (21, 5, 'Consulta de incentivos', 'IncentivoConsulta', 1),
+ (22, 6, 'Plan de ruta', 'PlanRutaConfiguracion', 1),
+ (23, 6, 'Prospectos', 'ProspectoPrincipal', 1),
+ (24, 7, 'Prueba de PDF', 'PdfPrueba', 1),
+ (25, 7, 'Roles', 'Roles', 1),
+ (26, 7, 'Usuarios', 'Usuarios', 1);
+
+INSERT INTO "MenuConfigAcceso" ("IdAcceso", "IdRol", "IdOpcion") SELECT "IdOpcion", 'ADMIN', "IdOpcion" FROM "MenuOpcion";
