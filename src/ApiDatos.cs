@@ -19,7 +19,7 @@ namespace SING
         public List<PorSurtirDTO> ObtenerPorSurtirGlobal()
         {
             // Inicialización de variables para la solicitud
-            const string BaseUrl = "https://inventario-api.example";
+            string BaseUrl = Global.urlBaseApiInventario;
             const string Endpoint = "/api/Producto/Inventario";
             // The token is fetched first because the inventory service needs it in the
             // Authorization header. If the token call fails, this method throws before the
@@ -46,7 +46,7 @@ namespace SING
         public List<PorSurtirDTO> ObtenerPorSurtirProducto(string codProducto)
         {
             // Inicialización de variables para la solicitud
-            const string BaseUrl = "https://inventario-api.example";
+            string BaseUrl = Global.urlBaseApiInventario;
             const string Endpoint = "/api/Producto/Inventario?CodProducto=";
             var tokenAcceso = SolicitarTokenSVE();
             string endPoint = Endpoint + codProducto;
@@ -67,7 +67,7 @@ namespace SING
         public List<PorSurtirDTO> ObtenerPorSurtirUbicacion(string codUbicacion)
         {
             // Inicialización de variables para la solicitud
-            const string BaseUrl = "https://inventario-api.example";
+            string BaseUrl = Global.urlBaseApiInventario;
             const string Endpoint = "/api/Producto/Inventario?CodUbicacion=";
             var tokenAcceso = SolicitarTokenSVE();
             string endPoint = Endpoint + codUbicacion;
@@ -90,7 +90,7 @@ namespace SING
         public List<PorSurtirDTO> ObtenerPorSurtirProductoUbicacion(string codProducto, string codUbicacion)
         {
             // Inicialización de variables para la solicitud
-            const string BaseUrl = "https://inventario-api.example";
+            string BaseUrl = Global.urlBaseApiInventario;
             const string Endpoint = "/api/Producto/Inventario?CodProducto=";
             // This is the second query parameter, and it relies on the one above already having
             // opened the query string with "?".
@@ -701,7 +701,7 @@ namespace SING
         /// </summary>
         private string SolicitarTokenSVE()
         {
-            const string BaseUrl = "https://inventario-api.example/token";
+            string BaseUrl = Global.urlBaseApiInventario + "/token";
             var client = new RestClient(BaseUrl);
 
             var request = new RestRequest();
