@@ -1,6 +1,4 @@
 using DevExpress.Utils;
-using DevExpress.Utils.Menu;
-using DevExpress.XtraGrid.Menu;
 using DevExpress.XtraGrid.Views.Grid;
 using SING.EDM;
 using System;

@@ -1,5 +1,4 @@
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using SING.DTO;
 using System;
 using System.Collections.Generic;

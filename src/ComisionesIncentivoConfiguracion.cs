@@ -1,15 +1,11 @@
 using SING.EDM;
 using SING.DTO;
 using DevExpress.Utils;
-using DevExpress.XtraExport;
-using DevExpress.XtraExport.Helpers;
-using DevExpress.XtraExport.Xls;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -17,7 +13,6 @@ using System.Data.Entity;
 using System.Dynamic;
 using System.IO;
 using System.Windows.Forms;
-using DevExpress.XtraPrinting;
 
 namespace SING
 {

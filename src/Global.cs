@@ -6,6 +6,9 @@ using System.IO;
 using System.Linq;
 using System.Net.Configuration;
 using System.Net.Mail;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
 
 namespace SING
 {
@@ -24,6 +27,19 @@ namespace SING
 
         public static string urlBaseApiSING { get; set; } = ConfigurationManager.AppSettings["urlBaseApiSING"];
         public static string urlBaseApiInventario { get; set; } = ConfigurationManager.AppSettings["urlBaseApiInventario"];
+
+        /// <summary>
+        /// Asks for a file name and writes the grid's visible columns and rows to it as an .xlsx workbook.
+        /// </summary>
+        public static void ExportarExcel(GridView vista)
+        {
+            using (var dialogo = new XtraSaveFileDialog { Title = "Exportar a Excel", Filter = "Libro de Excel (*.xlsx)|*.xlsx", DefaultExt = "xlsx" })
+            {
+                if (dialogo.ShowDialog() != DialogResult.OK || string.IsNullOrWhiteSpace(dialogo.FileName)) return;
+                string archivo = dialogo.FileName.EndsWith(".xlsx", StringComparison.OrdinalIgnoreCase) ? dialogo.FileName : dialogo.FileName + ".xlsx";
+                vista.ExportToXlsx(archivo);
+            }
+        }
 
         /// <summary>
         /// Cuts a text to at most longitud characters; null stays null.

@@ -1,7 +1,6 @@
 using DevExpress.DataAccess.Excel;
 using DevExpress.SpreadsheetSource;
 using DevExpress.XtraEditors;
-using DevExpress.XtraSplashScreen;
 using SING.EDM;
 using System;
 using System.Collections.Generic;

@@ -2,7 +2,6 @@ using Newtonsoft.Json;
 using RestSharp;
 using SING.DTO;
 using SING.EDM;
-using SING.Utilerias;
 using System;
 using System.Collections.Generic;
 using System.Data;

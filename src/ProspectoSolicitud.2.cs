@@ -8,8 +8,6 @@ using SING.DTO;
 using DevExpress.XtraGrid.Columns;
 using RestSharp;
 using Newtonsoft.Json;
-using iText.Kernel.Pdf;
-using SING.Clases;
 
 namespace SING
 {

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.IO;
 using SING.EDM;
-using DevExpress.Data.Filtering;
 
 namespace SING
 {

@@ -197,7 +197,7 @@ namespace SING
             ckbArchivar.Text = "NO DESCARGADO";
             ckbArchivar.Enabled = false;
            
-            ProspectoSolicitud solicitud = await da.ObtenerProspectoSolicitud(_idSolicitud);
+            EDM.ProspectoSolicitud solicitud = await da.ObtenerProspectoSolicitud(_idSolicitud);
             _statusOrigen = solicitud.Status;
             _montoCredito = (float)solicitud.MontoCredito;
             _limiteCreditoAutorizado = (float)solicitud.MontoCreditoAutorizado;
@@ -278,7 +278,7 @@ namespace SING
             // at the moment of the click.
             object montoCreditoAutorizado = txtMontoCreditoAutorizado.EditValue;
 
-            ProspectoComentario obj = new ProspectoComentario();
+            EDM.ProspectoComentario obj = new EDM.ProspectoComentario();
             obj.IDSolicitud = _idSolicitud;
             obj.Status = cboStatusDestino.SelectedText;
             obj.Comentario = txtComentario.Text;
