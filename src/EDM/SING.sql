@@ -873,10 +873,7 @@ FROM "Pedido" p LEFT JOIN "vJerarquia" j ON j."CodZona" = p."CodVendedor";
 
 -- Pedidos detenidos en alguna estación (R, R1, M).
 CREATE VIEW "vPedidosRetenidos" AS
-SELECT "NumPedido", "PedidoEspecial", "FechaRegistro", "CodCliente", "Cliente", "CodTipoCliente", "CodVendedor", "Vendedor", "TotalPartidas",
-       "Importe", "Iva", "Total", "CausaRetencion", "Comentario", "Status", "CodTerminoPago", "TerminoPago", "CodAlmacen", "MedioCaptura",
-       "Supervisor", "Divisional", "Regional"
-FROM "vPedidos" WHERE upper("Status") IN ('R', 'R1', 'M');
+SELECT * FROM "vPedidos" WHERE upper("Status") IN ('R', 'R1', 'M');
 
 CREATE VIEW "vPedidosDetalle" AS
 SELECT p."NumPedido", d."Id" AS "NumPedPart", p."PedidoEspecial", p."FechaRegistro", p."CodCliente", p."Cliente", p."CodTipoCliente", p."CodVendedor",
