@@ -64,17 +64,16 @@ namespace SING
         /// <summary>
         /// A cost that is not a number or is negative is taken as 0.
         /// </summary>
-        public static float VerificaCostoUnitario(float costo)
-        {
-            return float.IsNaN(costo) || float.IsInfinity(costo) || costo < 0 ? 0 : costo;
-        }
+        public static float VerificaCostoUnitario(float costo) => ImporteValido(costo);
 
         /// <summary>
         /// A price that is not a number or is negative is taken as 0.
         /// </summary>
-        public static float VerificaPrecioUnitario(float precio)
+        public static float VerificaPrecioUnitario(float precio) => ImporteValido(precio);
+
+        private static float ImporteValido(float importe)
         {
-            return float.IsNaN(precio) || float.IsInfinity(precio) || precio < 0 ? 0 : precio;
+            return float.IsNaN(importe) || float.IsInfinity(importe) || importe < 0 ? 0 : importe;
         }
 
         /// <summary>
