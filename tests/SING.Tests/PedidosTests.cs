@@ -18,6 +18,7 @@ namespace SING.Tests
     {
         public PedidosTests()
         {
+            Dialogos.Iniciar();
             BaseDatos.Nueva(@"
 INSERT INTO JerarquiaComercial (CodZona, CodDependiente) VALUES ('Z1', 'S1'), ('Z2', 'S2'), ('S1', 'R1'), ('S2', 'R1'), ('R1', 'D1');
 INSERT INTO Pedido (NumPedido, CodCliente, Cliente, CodVendedor, FechaRegistro, PedidoEspecial, Status, Importe, Total) VALUES
@@ -27,14 +28,12 @@ INSERT INTO Pedido (NumPedido, CodCliente, Cliente, CodVendedor, FechaRegistro, 
  (4, 'C1', 'FERRETERIA NORTE', 'Z1', '2026-03-08 08:00:00', 0, 'A', 70, 81.2);");
         }
 
-        private static T Control<T>(Form forma, string nombre) where T : Control => (T)forma.Controls.Find(nombre, true)[0];
-
         private static List<int> Consultar(Pedidos forma, DateTime desde, DateTime hasta)
         {
-            Control<DateEdit>(forma, "dtFechaIni").EditValue = desde;
-            Control<DateEdit>(forma, "dtFechaFin").EditValue = hasta;
-            Control<SimpleButton>(forma, "btnBuscar").PerformClick();
-            var vista = (GridView)Control<GridControl>(forma, "gcPedidos").MainView;
+            Dialogos.Control<DateEdit>(forma, "dtFechaIni").EditValue = desde;
+            Dialogos.Control<DateEdit>(forma, "dtFechaFin").EditValue = hasta;
+            Dialogos.Control<SimpleButton>(forma, "btnBuscar").PerformClick();
+            var vista = (GridView)Dialogos.Control<GridControl>(forma, "gcPedidos").MainView;
             return Enumerable.Range(0, vista.DataRowCount).Select(i => (int)vista.GetRowCellValue(i, "NumPedido")).OrderBy(x => x).ToList();
         }
 
@@ -48,8 +47,8 @@ INSERT INTO Pedido (NumPedido, CodCliente, Cliente, CodVendedor, FechaRegistro, 
                 Assert.Equal(new[] { 1, 2, 3 }, Consultar(forma, new DateTime(2026, 3, 1), new DateTime(2026, 3, 7)));
 
                 var archivo = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xlsx");
-                ResponderGuardarComo(archivo);
-                Control<SimpleButton>(forma, "btnExportar").PerformClick();
+                Dialogos.Archivo(archivo);
+                Dialogos.Control<SimpleButton>(forma, "btnExportar").PerformClick();
                 using (var libro = new XLWorkbook(archivo))
                 {
                     var hoja = libro.Worksheets.First();
@@ -70,26 +69,5 @@ INSERT INTO Pedido (NumPedido, CodCliente, Cliente, CodVendedor, FechaRegistro, 
                 Assert.Equal(new[] { 2 }, Consultar(forma, new DateTime(2026, 3, 1), new DateTime(2026, 3, 31)));
             }
         }
-
-        /// <summary>
-        /// Answers the next save dialog with the given path, as a user would.
-        /// </summary>
-        private static void ResponderGuardarComo(string ruta)
-        {
-            var reloj = new Timer { Interval = 100 };
-            reloj.Tick += (s, e) =>
-            {
-                var dialogo = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().FullName.Contains("DialogForm"));
-                if (dialogo == null)
-                    return;
-                reloj.Stop();
-                var controles = Todos(dialogo).ToList();
-                controles.OfType<ComboBox>().First(c => !c.Text.Contains("(*.xlsx)")).Text = ruta;
-                controles.OfType<Button>().First(b => b.Text.Contains("Save")).PerformClick();
-            };
-            reloj.Start();
-        }
-
-        private static IEnumerable<Control> Todos(Control raiz) => raiz.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Todos(c)));
     }
 }
