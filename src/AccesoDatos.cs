@@ -4348,18 +4348,20 @@ namespace SING
         /// <param name="status"></param>
         /// <param name="fechaStatus"></param>
         /// <param name="archivar"></param>
+        /// <param name="numeroCliente"></param>
         /// <returns></returns>
-        public async Task<int> ActualizarProspectoSolicitud(int idSolicitud, string status, DateTime fechaStatus, bool archivar)
+        public async Task<int> ActualizarProspectoSolicitud(int idSolicitud, string status, DateTime fechaStatus, bool archivar, string numeroCliente)
         {
             try
             {
                 using (var db = new SINGEntidades())
                 {
                     var update = await db.ProspectoSolicitud.Where(x => x.ID == idSolicitud).FirstOrDefaultAsync();
-                    // Closing can archive the application in the same update.
+                    // Closing can archive the application and records its customer number in the same update.
                     update.Status = status;
                     update.FechaCierre = fechaStatus;
                     update.Archivada = archivar;
+                    update.NumeroCliente = numeroCliente;
                     await db.SaveChangesAsync();
                     return 1;
                 }

@@ -23,13 +23,13 @@ namespace SING
             InitializeComponent();
         }
         /// <summary>
-        /// No button on this form calls this method. It writes to a fixed path and does not open
+        /// No button on this form calls this method. It writes to the user's documents folder and does not open
         /// the result.
         /// </summary>
         void PdfEjemplo1() 
         {
-            // The C:\Temp folder must already exist, because the writer does not create folders.
-            string pdfFileName = @"C:\Temp\pd1.pdf";
+            // The documents folder must already exist, because the writer does not create folders.
+            string pdfFileName = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), "pd1.pdf");
 
             // Open PDF Document
             PdfWriter writer = new PdfWriter(pdfFileName);
@@ -142,16 +142,16 @@ namespace SING
 
                 //Icc
 
-                string src = @"C:\ProyectosVS2019\GitHub\SING\PDFResources\sRGB_CS_profile.icm";
+                string src = "/usr/share/color/icc/ghostscript/srgb.icc";
 
                 //Siempre y cuando, se utilice el constructor con Stream:
                 //Sea de Interchange Profile sRGB IEC61966-2.1.
                 //Conformidad PDF/A-1B.
 
-                string font = @"C:\ProyectosVS2019\GitHub\SING\PDFResources\FreeSans.ttf";
+                string font = "/usr/share/fonts/truetype/dejavu/DejaVuSans.ttf";
 
-                // Output goes under C:\Temp, which must exist. Each run overwrites the same file.
-                string dest = @"C:\Temp\tamañoCarta.pdf";
+                // Output goes into the user's documents folder. Each run overwrites the same file.
+                string dest = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), "tamañoCarta.pdf");
 
                 // PDF/A-1B needs an output intent with an ICC profile. Here the sRGB profile is
                 // read from the file at src, so that file must exist before anything is written.
@@ -288,9 +288,9 @@ namespace SING
                 ordersList.Add(new OrdersPrueba() { productId = 7561, product = "Logitech", price = 799, qty = 2 });
                 ordersList.Add(new OrdersPrueba() { productId = 5785, product = "Logitech MK270r", price = 1599, qty = 1 });
 
-                string src = @"C:\ProyectosVS2019\GitHub\SING\PDFResources\sRGB_CS_profile.icm";                
-                string font = @"C:\ProyectosVS2019\GitHub\SING\PDFResources\FreeSans.ttf";
-                string dest = @"C:\Temp\tamañoCartaMargenes.pdf";
+                string src = "/usr/share/color/icc/ghostscript/srgb.icc";                
+                string font = "/usr/share/fonts/truetype/dejavu/DejaVuSans.ttf";
+                string dest = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), "tamañoCartaMargenes.pdf");
 
                 // Same PDF/A-1B setup as PdfPrueba1. The profile and font files must exist at
                 // these paths.
@@ -405,7 +405,7 @@ namespace SING
                 ordersList.Add(new OrdersPrueba() { productId = 7561, product = "Logitech", price = 799, qty = 2 });
                 ordersList.Add(new OrdersPrueba() { productId = 5785, product = "Logitech MK270r", price = 1599, qty = 1 });
 
-                string dest2 = @"C:\Temp\tamañoTicket.pdf";
+                string dest2 = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), "tamañoTicket.pdf");
                 PdfWriter wr = new PdfWriter(dest2);
                 PdfDocument doc = new PdfDocument(wr);
                 // Page size is in points at 72 per inch, so 216 x 864 is 3 x 12 inches. With the

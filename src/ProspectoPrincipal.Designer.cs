@@ -216,6 +216,7 @@ namespace SING
             this.btnArchivado.Size = new System.Drawing.Size(105, 40);
             this.btnArchivado.TabIndex = 35;
             this.btnArchivado.Text = "Archivado";
+            this.btnArchivado.Click += new System.EventHandler(this.btnArchivado_Click);
             // btnCerrado
             this.btnCerrado.Appearance.BackColor = System.Drawing.Color.DeepSkyBlue;
             this.btnCerrado.Appearance.ForeColor = System.Drawing.Color.White;
@@ -234,6 +235,7 @@ namespace SING
             this.btnCerrado.TabIndex = 38;
             this.btnCerrado.Text = "Cerrado";
             this.btnCerrado.Visible = false;
+            this.btnCerrado.Click += new System.EventHandler(this.btnCerrado_Click);
             // gcPropspectos
             this.gcPropspectos.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
             | System.Windows.Forms.AnchorStyles.Left)

@@ -34,7 +34,7 @@ namespace SING
             int totalCoordinador = prospectos.Where(x => x.Status == "COORDINADOR").Count();
             int totalAnalista = prospectos.Where(x => x.Status == "ANALISTA").Count();
             int totalRetencion = prospectos.Where(x => x.Status == "RETENCION").Count();
-            int totalArchivado = prospectos.Where(x => x.Status == "ARCHIVADO").Count();
+            int totalArchivado = prospectos.Where(x => x.Status == "ARCHIVAR").Count();
             int totalCerrado = prospectos.Where(x => x.Status == "CERRADO").Count();
 
             // Mostrar el número de prospectos en los botones y títulos correspondientes
@@ -437,6 +437,20 @@ namespace SING
             // Count of rows left visible by the filter above, which may be lower than the
             // load-time total.
             btnRetencion.Text = $"Retención ({totalProspectos})";
+        }
+
+        // Métodos del Click de los botones btnArchivado y btnCerrado: el mismo filtro por status y rol que los demás
+        private void btnArchivado_Click(object sender, EventArgs e) => FiltrarStatus("ARCHIVAR", btnArchivado, "Archivado");
+
+        private void btnCerrado_Click(object sender, EventArgs e) => FiltrarStatus("CERRADO", btnCerrado, "Cerrado");
+
+        private void FiltrarStatus(string status, DevExpress.XtraEditors.SimpleButton boton, string titulo)
+        {
+            gvProspectos.ClearColumnsFilter();
+            gvProspectos.ClearGrouping();
+            string columna = Global.DP == "5403" ? "Supervisor" : Global.DP == "5420" ? "Regional" : Global.DP == "5402" ? "Divisional" : null;
+            gvProspectos.ActiveFilterString = "[Status] = '" + status + "'" + (columna == null ? "" : " AND [" + columna + "] = '" + Global.CodigoVendedor + "' ");
+            boton.Text = $"{titulo} ({gvProspectos.RowCount})";
         }
 
         // Método del Click del botón btnExportar, se manda llamar cuando se da click al mismo botón

@@ -267,6 +267,7 @@ namespace SING
             // A missing amount leaves the text box empty but sets the field to 0, so later logic
             // cannot tell "not set" apart from a real zero.
             _montoCredito = solicitud.MontoCredito ?? 0;
+            _limiteCreditoAutorizado = solicitud.MontoCreditoAutorizado ?? 0;
         }
 
         private async void MostarDatosDirecciones(int idSolicitud)
@@ -371,7 +372,7 @@ namespace SING
             // must be set before a document is opened.
             var documento = await da.ObtenerProspectoDocumento(_idSolicitud, idDocumento);
             // When the document has no stored content, nothing opens and the user sees no message.
-            if(documento.Documento != null)
+            if(documento != null)
             {
                 // Each call opens a new non-modal viewer, so opening the same document twice shows
                 // two windows.

@@ -64,12 +64,13 @@ namespace SING
         }
 
         /// <summary>
-        /// Shows the found customer on the button edit and on the export button caption. The
-        /// customer-number text box is left as it is.
+        /// Shows the found customer on the button edit and on the export button caption, and puts
+        /// its number in the customer-number text box.
         /// </summary>
         private async void BuscarCliente(string codCliente)
         {
             ClienteDTO cte = await api.ObtenerCliente(codCliente);
+            txtNumeroCliente.Text = cte.CodCliente;
             bteNumeroCliente.Text = cte.Cliente;
             ckbArchivar.Text = cte.CodCliente + "-" + cte.Cliente;
             
@@ -287,7 +288,7 @@ namespace SING
 
             int resp = await da.AgregarProspectoComentario(obj);          
 
-            if (resp > 1)
+            if (resp > 0)
             {
                 switch (_statusDestino)
                 {
@@ -306,7 +307,7 @@ namespace SING
                         break;
                     case "CERRADO":                       
                         // The status is set to CERRADO first and the documents are deleted second.
-                        await da.ActualizarProspectoSolicitud(_idSolicitud, _statusDestino, DateTime.Now, true);
+                        await da.ActualizarProspectoSolicitud(_idSolicitud, _statusDestino, DateTime.Now, true, txtNumeroCliente.Text);
                         await da.EliminarProspectoDocumentos(_idSolicitud);
                         break;
                 }

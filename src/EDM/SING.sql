@@ -954,3 +954,19 @@ INSERT INTO "MenuOpcion" ("IdOpcion", "IdMenu", "NombreOpcion", "NombreFormulari
  (26, 7, 'Usuarios', 'Usuarios', 1);
 
 INSERT INTO "MenuConfigAcceso" ("IdAcceso", "IdRol", "IdOpcion") SELECT "IdOpcion", 'ADMIN', "IdOpcion" FROM "MenuOpcion";
+
+-- Prospect catalogs: business types, Mexican states (INEGI keys) and the documents of an application
+-- (6 and 7 are the proofs of the billing and shipping addresses).
+INSERT INTO "ProspectoCatalogoGiro" ("ID", "Giro") VALUES
+ (1, 'ABARROTES'), (2, 'MISCELANEA'), (3, 'FARMACIA'), (4, 'PAPELERIA'), (5, 'FERRETERIA'), (6, 'RESTAURANTE'), (7, 'MAYORISTA'), (8, 'OTRO');
+
+INSERT INTO "ProspectoCatalogoEstado" ("ID", "Estado") VALUES
+ (1, 'AGUASCALIENTES'), (2, 'BAJA CALIFORNIA'), (3, 'BAJA CALIFORNIA SUR'), (4, 'CAMPECHE'), (5, 'COAHUILA'), (6, 'COLIMA'),
+ (7, 'CHIAPAS'), (8, 'CHIHUAHUA'), (9, 'CIUDAD DE MEXICO'), (10, 'DURANGO'), (11, 'GUANAJUATO'), (12, 'GUERRERO'), (13, 'HIDALGO'),
+ (14, 'JALISCO'), (15, 'MEXICO'), (16, 'MICHOACAN'), (17, 'MORELOS'), (18, 'NAYARIT'), (19, 'NUEVO LEON'), (20, 'OAXACA'),
+ (21, 'PUEBLA'), (22, 'QUERETARO'), (23, 'QUINTANA ROO'), (24, 'SAN LUIS POTOSI'), (25, 'SINALOA'), (26, 'SONORA'), (27, 'TABASCO'),
+ (28, 'TAMAULIPAS'), (29, 'TLAXCALA'), (30, 'VERACRUZ'), (31, 'YUCATAN'), (32, 'ZACATECAS');
+
+INSERT INTO "ProspectoCatalogoDocumento" ("ID", "Documento") VALUES
+ (1, 'IDENTIFICACION OFICIAL'), (2, 'CONSTANCIA DE SITUACION FISCAL'), (3, 'ACTA CONSTITUTIVA'), (4, 'PODER DEL REPRESENTANTE'),
+ (5, 'FOTO DEL NEGOCIO'), (6, 'COMPROBANTE DE DOMICILIO FACTURACION'), (7, 'COMPROBANTE DE DOMICILIO CONSIGNACION'), (8, 'PAGARE');
