@@ -31,7 +31,7 @@ namespace SING.Tests
                 + Solicitud(5, "COORDINADOR") + Solicitud(6, "COBERTURA", dias: 100));
         }
 
-        public static byte[] Imagen(int ancho, int alto, ImageFormat formato)
+        static byte[] Imagen(int ancho, int alto, ImageFormat formato)
         {
             using (var bmp = new Bitmap(ancho, alto))
             using (var ms = new MemoryStream())
@@ -323,6 +323,8 @@ INSERT INTO ProspectoDocumento (IDSolicitud, IDDocumento, Nombre, Documento) VAL
                 "Al parecer no se ha descargo el archivo PDF con las imagenes para archivar." }, Dialogos.Mensajes);
             Assert.Equal(new[] { "COORDINADOR", "ARCHIVAR" }, Leer(db => db.ProspectoSolicitud.Where(x => x.ID == 5 || x.ID == 3).OrderByDescending(x => x.ID).Select(x => x.Status).ToList()));
             Assert.Equal(0, Leer(db => db.ProspectoComentario.Count()));
+            coordinador.Close();
+            archivada.Close();
 
             // The application screen refuses a status change with fewer than 3 accepted references.
             Leer(db => db.Database.ExecuteSqlCommand("UPDATE ProspectoReferenciaComercial SET Status = 'RECHAZADA' WHERE IDSolicitud = 1 AND RazonSocial = 'PROVEEDOR C'"));
