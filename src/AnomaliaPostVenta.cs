@@ -258,8 +258,8 @@ namespace SING
                 }
                 status.ShowDialog();
                 // A status change closes this form, because its buttons and editability were set
-                // for the old status.
-                if (_statusOrigen != status._statusDestino)
+                // for the old status. Cancelling the dialog or adding only a comment keeps it open.
+                if (_statusOrigen != (da.ObtenerAnomalia(_idAnomalia)?.Status ?? _statusOrigen))
                     Close();
             }
         }
@@ -293,6 +293,7 @@ namespace SING
             // in _importe for the update and status dialogs. An empty list gives 0.
             float Importe = (float)detalle.Where(x => x.IDAnomalia == _idAnomalia).Sum(x => x.Importe);
             _importe = Importe;
+            da.ActualizarImportesAnomalia(_idAnomalia);
             txtImporte.Text = Importe.ToString("c2");
             // VAT is a fixed 16% of the amount. For example, an amount of 1000.00 shows VAT 160.00
             // and a total of 1160.00.

@@ -41,7 +41,7 @@ namespace SING
             int cantidadEnRecibido = devolucionesReclamaciones.Where(x => x.Status == "RECIBIDO").Count();
             int cantidadEnCalidad = devolucionesReclamaciones.Where(x => x.Status == "CALIDAD").Count();
             int cantidadEnCxC = devolucionesReclamaciones.Where(x => x.Status == "CXC").Count();
-            int cantidadEnFacturacion = devolucionesReclamaciones.Where(x => x.Status == "FACTURACION").Count();
+            int cantidadEnFacturacion = devolucionesReclamaciones.Where(x => x.Status == "FACTURISTA").Count();
             int cantidadEnNoProcede = devolucionesReclamaciones.Where(x => x.Status == "NO PROCEDE").Count();
             int cantidadEnCerrado = devolucionesReclamaciones.Where(x => x.Status == "CERRADO").Count();
 
@@ -54,7 +54,7 @@ namespace SING
             btnRecibido.Text = $"RECIBIDO ({cantidadEnRecibido})";
             btnCalidad.Text = $"CALIDAD ({cantidadEnCalidad})";
             btnCxC.Text = $"CXC ({cantidadEnCxC})";
-            btnFacturacion.Text = $"FACTURACION ({cantidadEnFacturacion})";
+            btnFacturacion.Text = $"FACTURISTA ({cantidadEnFacturacion})";
             btnNoProcede.Text = $"NO PROCEDE ({cantidadEnNoProcede})";
             btnCerrado.Text = $"CERRADO ({cantidadEnCerrado})";
             btnTodos.Text = $"TODOS ({cantidadTotal})";
@@ -678,7 +678,7 @@ namespace SING
                 AnomaliaPostVenta frmNuevo = new AnomaliaPostVenta();
 
                 frmNuevo._evento = "nuevo";
-                frmNuevo.Show();
+                frmNuevo.ShowDialog();
                 ObtenerAnomalias();
             }
             else

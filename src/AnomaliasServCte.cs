@@ -204,6 +204,7 @@ namespace SING
 
                     txtID.Text        = Resultado.ToString();
                     this._idAnomalia  = Resultado;
+                    this._areaDepartamento = cboAsignar.Text;
 
                     // Locking the pickers and Guardar stops a second click from inserting a
                     // duplicate ticket.

@@ -98,7 +98,8 @@ namespace SING
             {
                 var smtp = (SmtpSection)ConfigurationManager.GetSection("system.net/mailSettings/smtp");
                 using (var mensaje = new MailMessage(smtp.From, para, asunto, cuerpo))
-                using (var cliente = new SmtpClient())
+                // Mono's SmtpClient does not take the delivery method from the config file, so it is set here.
+                using (var cliente = new SmtpClient { DeliveryMethod = smtp.DeliveryMethod, PickupDirectoryLocation = smtp.SpecifiedPickupDirectory.PickupDirectoryLocation })
                 {
                     if (cliente.DeliveryMethod == SmtpDeliveryMethod.SpecifiedPickupDirectory)
                         Directory.CreateDirectory(cliente.PickupDirectoryLocation);

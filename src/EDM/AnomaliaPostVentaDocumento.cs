@@ -51,8 +51,7 @@ namespace SING.EDM
         public Nullable<System.DateTime> FechaCierre { get; set; }
         public Nullable<System.DateTime> FechaRecibo { get; set; }
         /// <summary>
-        /// The Dias fields are nullable counts stored apart from the dates, so they do not change
-        /// when FechaRecibo or FechaCierre is edited.
+        /// The Dias fields are not written; vAnomaliaPostVenta works them out from the dates.
         /// </summary>
         public Nullable<int> DiasHastaRecibo { get; set; }
         public Nullable<int> DiasHastaCierre { get; set; }

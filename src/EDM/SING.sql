@@ -897,7 +897,10 @@ CREATE VIEW "vAnomaliaPostVenta" AS
 SELECT a."ID", a."Tipo", a."FechaRegistro", a."IDCausa", a."Causa", a."Documento", a."FechaDocumento", a."CodCliente", a."Cliente", a."CodVendedor",
        a."Vendedor", a."MotivoReclamo", a."AreaDepartamento", a."Status", a."FolioFisico", a."NotaCreditoRelacionada", a."ImporteNCRelacionada",
        a."Importe", a."ImporteReclamado", a."CodigoRastreo", a."FechaUltimoComentario", a."FechaEnvio", a."FechaRecibo", a."FechaCredito",
-       a."FechaCierre", a."DiasHastaEnvio", a."DiasHastaRecibo", a."DiasHastaCredito", a."DiasHastaCierre", a."NivelServicio", a."ContactoNombre",
+       a."FechaCierre", CAST(julianday(date(a."FechaEnvio")) - julianday(date(a."FechaRegistro")) AS INTEGER) AS "DiasHastaEnvio",
+       CAST(julianday(date(a."FechaRecibo")) - julianday(date(a."FechaRegistro")) AS INTEGER) AS "DiasHastaRecibo",
+       CAST(julianday(date(a."FechaCredito")) - julianday(date(a."FechaRegistro")) AS INTEGER) AS "DiasHastaCredito",
+       CAST(julianday(date(a."FechaCierre")) - julianday(date(a."FechaRegistro")) AS INTEGER) AS "DiasHastaCierre", a."NivelServicio", a."ContactoNombre",
        a."ContactoEmail", a."ContactoPuesto", a."ContactoTelefono", a."UsoCFDI", a."TipoRelacion", a."MetodoPago", a."FormaPago",
        a."FacturaRelacionar", a."SerieNC", a."ExcepcionSrvCte", j."Supervisor", j."Regional", j."Divisional"
 FROM "AnomaliaPostVentaDocumento" a LEFT JOIN "vJerarquia" j ON j."CodZona" = a."CodVendedor";
@@ -921,6 +924,10 @@ FROM "PlanRuta" p;
 INSERT INTO "Configuracion" ("Ambiente") VALUES ('PRUEBA');
 
 INSERT INTO "Rol" ("IdRol", "Descripcion") VALUES ('ADMIN', 'Administrador: todas las opciones');
+
+INSERT INTO "AnomaliaPostVentaCatalogoCausas" ("Id", "Causa") VALUES
+ (1, 'PRODUCTO DAÑADO'), (2, 'PRODUCTO EQUIVOCADO'), (3, 'FALTANTE DE PRODUCTO'), (4, 'PRODUCTO DEFECTUOSO'),
+ (5, 'PRECIO INCORRECTO'), (6, 'PRODUCTO NO SOLICITADO'), (7, 'ENTREGA TARDÍA');
 
 INSERT INTO "Menu" ("IdMenu", "MenuNombre") VALUES
  (1, 'Precios y promociones'), (2, 'Pedidos'), (3, 'Almacén'), (4, 'Post venta'), (5, 'Comisiones'), (6, 'Prospectos'), (7, 'Administración');

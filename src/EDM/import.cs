@@ -4,8 +4,8 @@ using System.Collections.Generic;
 namespace SING.EDM
 {
     /// <summary>
-    /// Read-only row for a post-sale claim as shown on screens. The DiasHasta values are stored
-    /// next to the dates they measure, so they come as read and are not worked out here.
+    /// Read-only row for a post-sale claim as shown on screens. The view works out each DiasHasta
+    /// value as the whole days from FechaRegistro to the date it measures (null while that date is empty).
     /// </summary>
     public class vAnomaliaPostVenta
     {
