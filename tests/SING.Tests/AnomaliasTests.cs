@@ -66,7 +66,7 @@ namespace SING.Tests
         static void Base(string sql = "") =>
             BaseDatos.Nueva("INSERT INTO JerarquiaComercial (CodZona, CodDependiente) VALUES ('V1', 'S1'), ('S1', 'R1'), ('R1', 'D1');" + sql);
 
-        // A claim (DEVOLUCION) or ticket (SERVCLIENTE) of invoice F1 registered diez days ago; a claim has lines worth 350.
+        // A claim (DEVOLUCION) or ticket (SERVCLIENTE) of invoice F1 registered ten days ago; a claim has lines worth 350.
         static string Anomalia(int id, string tipo, string status, string area = null) => $@"
 INSERT INTO AnomaliaPostVentaDocumento (ID, Tipo, FechaRegistro, Documento, FechaDocumento, CodCliente, Cliente, CodVendedor, Vendedor, Status,
  AreaDepartamento, Importe, ImporteReclamado, IDCausa, Causa, ExcepcionSrvCte, ImporteNCRelacionada, MotivoReclamo, ContactoNombre)
