@@ -3169,7 +3169,7 @@ namespace SING
         /// </summary>
         /// <param name="objeto"></param>
         /// <returns></returns>
-        public int AgregarInventarioConfiguracion(InventarioConfiguracion objeto)
+        public int AgregarInventarioConfiguracion(EDM.InventarioConfiguracion objeto)
         {
             using (var db = new SINGEntidades())
             {
@@ -3272,7 +3272,7 @@ namespace SING
         /// Obtener inventario configuracion
         /// </summary>
         /// <returns></returns>
-        public List<InventarioConfiguracion> ObtenerInventarioConfiguracion()
+        public List<EDM.InventarioConfiguracion> ObtenerInventarioConfiguracion()
         {
             using (var db = new SINGEntidades())
             {
@@ -3447,7 +3447,7 @@ namespace SING
         /// </summary>
         /// <param name="objeto"></param>
         /// <returns></returns>
-        public int ActualizarInventarioConfiguracion(InventarioConfiguracion objeto)
+        public int ActualizarInventarioConfiguracion(EDM.InventarioConfiguracion objeto)
         {
             try
             {

@@ -945,11 +945,11 @@ namespace SING
             // gridColumn37
             // 
             this.gridColumn37.Caption = "ImportePendiente";
-            this.gridColumn37.FieldName = "ImportePedndiente";
+            this.gridColumn37.FieldName = "ImportePendiente";
             this.gridColumn37.MinWidth = 25;
             this.gridColumn37.Name = "gridColumn37";
             this.gridColumn37.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "ImportePedndiente", "{0:#.##}")});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "ImportePendiente", "{0:#.##}")});
             this.gridColumn37.Width = 115;
             // 
             // gridColumn38

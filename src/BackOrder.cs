@@ -459,11 +459,8 @@ namespace SING
             gcPartidasBO.DataSource = partidasBO;
 
             gvPartidasBO.Columns["CantFacturada"].Visible = false;
-            gvPartidasBO.Columns["CantInspeccion"].Visible = false;
             gvPartidasBO.Columns["CantFacturable"].Visible = false;
-            // The key must keep this exact spelling because it matches the designer FieldName. Any
-            // other spelling returns no column, and setting Visible would throw.
-            gvPartidasBO.Columns["ImportePedndiente"].Visible = false;
+            gvPartidasBO.Columns["ImportePendiente"].Visible = false;
             gvPartidasBO.Columns["ImporteFacturable"].Visible = false;
 
             gvPartidasBO.ClearColumnsFilter();

@@ -100,9 +100,10 @@ namespace SING
             else
             {
                 Cursor.Current = Cursors.WaitCursor;
+                SING.EDM.Inventario i1 = null;
                 for (int i = 0; i < gvLectura.DataRowCount; i++)
                 {
-                    SING.EDM.Inventario i1 = new SING.EDM.Inventario()
+                    i1 = new SING.EDM.Inventario()
                     {
                         CodAlmacen = gvLectura.GetRowCellValue(i, "Cód. almacén").ToString().Trim(),
                         NoLinea = gvLectura.GetRowCellValue(i, "Nº línea").ToString().Trim(),
@@ -187,9 +188,8 @@ namespace SING
                 // The count shown is rows read, including those listed as not loaded.
                 MessageBox.Show("Proceso Terminado " + gvLectura.DataRowCount.ToString());
                 gcNoCargado.DataSource = NoCargados;
-                // After loading, the lower grid shows the inventory stored under this fixed id,
-                // not one derived from the file.
-                CargarInventario("ALM24052022");
+                // After loading, the lower grid shows the document of the lines just read.
+                CargarInventario(i1.NoDocumentoAlmacen);
                 btnCostoCero.Enabled = true;
                 btnActualizaCosto.Enabled = true;
                 btnLimpiar.Enabled = true;

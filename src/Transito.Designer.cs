@@ -126,11 +126,11 @@ namespace SING
             // gcol5
             // 
             this.gcol5.Caption = "Cantidad";
-            this.gcol5.FieldName = "Cantidad";
+            this.gcol5.FieldName = "CantidadPendiente";
             this.gcol5.MinWidth = 19;
             this.gcol5.Name = "gcol5";
             this.gcol5.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "Cantidad", "{0:#.##}")});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "CantidadPendiente", "{0:#.##}")});
             this.gcol5.Visible = true;
             this.gcol5.VisibleIndex = 4;
             this.gcol5.Width = 70;

@@ -951,6 +951,7 @@ INSERT INTO "MenuOpcion" ("IdOpcion", "IdMenu", "NombreOpcion", "NombreFormulari
  (23, 6, 'Prospectos', 'ProspectoPrincipal', 1),
  (24, 7, 'Prueba de PDF', 'PdfPrueba', 1),
  (25, 7, 'Roles', 'Roles', 1),
- (26, 7, 'Usuarios', 'Usuarios', 1);
+ (26, 7, 'Usuarios', 'Usuarios', 1),
+ (27, 3, 'Conteo de inventario', 'InventarioCaptura', 1);
 
 INSERT INTO "MenuConfigAcceso" ("IdAcceso", "IdRol", "IdOpcion") SELECT "IdOpcion", 'ADMIN', "IdOpcion" FROM "MenuOpcion";
