@@ -48,8 +48,7 @@ namespace SING
             //Cargar archivo
             if (string.IsNullOrEmpty(txtArchivo.Text))
             {
-                xtraOpenFileDialog.ShowDialog();
-                if (xtraOpenFileDialog.FileName != "")
+                if (xtraOpenFileDialog.ShowDialog() == DialogResult.OK && xtraOpenFileDialog.FileName != "")
                 {
                     txtArchivo.Text = xtraOpenFileDialog.FileName;
                     var extension = Path.GetExtension(xtraOpenFileDialog.FileName);

@@ -28,7 +28,7 @@ namespace SING
             gcConfiguracion.MainView = gvConfiguracion;
             gvConfiguracion.GridControl = gcConfiguracion;
             gvConfiguracion.OptionsBehavior.Editable = false;
-            var campos = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 34 };
+            var campos = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 64 };
             foreach (var (etiqueta, control) in new (string, Control)[] { ("Documento", txtNoDocumentoAlmacen), ("Almacén", txtCodAlmacen),
                 ("Fecha", dtFecha), ("Observaciones", txtObservaciones), ("", chkActivo), ("", btnGuardar) })
             {

@@ -360,6 +360,9 @@ INSERT INTO DepositoMetodosPagoBanco (CodMetodoPago, ClaveBanco, Banco, Dato1, D
             {
                 forma.Show();
                 var registrar = Vista(forma, "gcRegistrar");
+                Dialogos.Archivo(null);
+                Boton(forma, "btnLeerArchivo");
+                Assert.Equal("", Dialogos.Control<TextEdit>(forma, "txtArchivo").Text);
                 Dialogos.Archivo(banamex);
                 Boton(forma, "btnLeerArchivo");
                 Dialogos.Control<ComboBoxEdit>(forma, "cbBancos").SelectedItem = "BMX";
