@@ -79,7 +79,22 @@ INSERT INTO DepositoMetodosPagoBanco (CodMetodoPago, ClaveBanco, Banco, Dato1, D
             {
                 Assert.True(DateTime.Now < limite, "timed out");
                 Application.DoEvents();
+                (SynchronizationContext.Current as BucleDeMensajes)?.Correr();
             }
+        }
+
+        // The screens' async handlers continue on the test's thread, as on the program's UI thread: posted work runs in Esperar
+        // (Mono's WinForms context posts to the thread that first made one, which need not be this test's).
+        sealed class BucleDeMensajes : SynchronizationContext, IDisposable
+        {
+            readonly SynchronizationContext previo = Current;
+            readonly bool instalar = WindowsFormsSynchronizationContext.AutoInstall;
+            readonly System.Collections.Concurrent.ConcurrentQueue<Action> pendientes = new System.Collections.Concurrent.ConcurrentQueue<Action>();
+            public BucleDeMensajes() { WindowsFormsSynchronizationContext.AutoInstall = false; SetSynchronizationContext(this); }
+            public override void Post(SendOrPostCallback d, object state) => pendientes.Enqueue(() => d(state));
+            public override SynchronizationContext CreateCopy() => this;
+            public void Correr() { while (pendientes.TryDequeue(out var paso)) paso(); }
+            public void Dispose() { SetSynchronizationContext(previo); WindowsFormsSynchronizationContext.AutoInstall = instalar; }
         }
 
         // A click or double-click on a grid row, raised by the grid's own cells.
@@ -309,6 +324,7 @@ INSERT INTO DepositoMetodosPagoBanco (CodMetodoPago, ClaveBanco, Banco, Dato1, D
         [Fact]
         public void BackOrder_por_pedido_partidas_sin_existencia_y_transito_del_producto()
         {
+            using (new BucleDeMensajes())
             using (var forma = new BackOrder())
             {
                 forma.Show();
@@ -356,6 +372,7 @@ INSERT INTO DepositoMetodosPagoBanco (CodMetodoPago, ClaveBanco, Banco, Dato1, D
             var bbva = Libro("Hoja1", 1, new[] { "Fecha", "Abono", "Referencia", "Referencia2" },
                 new object[] { new DateTime(2026, 3, 4), 300, "C1", "T20" },
                 new object[] { new DateTime(2026, 3, 4), 40, null, "T20" });
+            using (new BucleDeMensajes())
             using (var forma = new Depositos())
             {
                 forma.Show();
