@@ -89,6 +89,7 @@ namespace SING
         {
             if (evento == "agregar")
             {
+                _idPromo = 0;
                 gcDescuentos.DataSource = da.ObtenerPromocionesDescuento().ToList();
                 gcProductoDescuento.DataSource = null;
                 this.txtPromocion.Text = "";
@@ -178,6 +179,7 @@ namespace SING
                     // A new promotion gets its ID here, and the customer-type rows below are keyed
                     // by it. This call must stay before them.
                     _idPromo = da.AgregarPromocionDescuento(PPD);
+                    _evento = "editar";
                 }
                 else
                 {

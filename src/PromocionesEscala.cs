@@ -86,6 +86,7 @@ namespace SING
             _evento = "AgregarEscala";
             // Datos Escala            
             gbEscala.Enabled = true;
+            txtEscala.ReadOnly = false;
             spCantMin.Value = 1;
             spCantMax.Value = -1;
             txtEscala.SelectAll();

@@ -161,7 +161,7 @@ namespace SING
             // colTipoArt
             // 
             this.colTipoArt.Caption = "Tipo";
-            this.colTipoArt.FieldName = "TipooArt";
+            this.colTipoArt.FieldName = "TipoArt";
             this.colTipoArt.MinWidth = 27;
             this.colTipoArt.Name = "colTipoArt";
             this.colTipoArt.Width = 100;
@@ -189,6 +189,7 @@ namespace SING
             // colTipoProm
             // 
             this.colTipoProm.Caption = "Tipo";
+            this.colTipoProm.FieldName = "TipoProm";
             this.colTipoProm.MinWidth = 27;
             this.colTipoProm.Name = "colTipoProm";
             this.colTipoProm.Width = 72;

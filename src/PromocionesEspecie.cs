@@ -65,6 +65,7 @@ namespace SING
 
             if (evento == "agregar")
             {
+                _idPromo = 0;
                 gcProductoEspecie.DataSource = null;
                 // Products need a saved IdPromEspecie, so this grid and the product button stay
                 // off until btnGuardar has stored the promotion.
@@ -305,7 +306,7 @@ namespace SING
                 MessageBox.Show("Debe de apturar una cantidad de descuento");
                 spCantidad.Focus();
             }
-            else if (decimal.Divide(Convert.ToDecimal(spCantidad.Text), 100) == 0 || decimal.Divide(Convert.ToDecimal(spCantidad.Text), 100) == 1)
+            else if (decimal.Divide(Convert.ToDecimal(spCantidad.Text), 100) == 0)
             {
                 MessageBox.Show("Debe de capturar un porcentanje válido");
                 spCantidad.Focus();
@@ -340,6 +341,7 @@ namespace SING
                     // The new id is kept in _idPromo so the customer types below and any products
                     // added afterwards attach to this promotion.
                     _idPromo = da.AgregarPromocionEspecie(item);
+                    _evento = "editar";
                 }
                 else
                 {

@@ -29,10 +29,11 @@ namespace SING
 
         /// <summary>
         /// Called after every save and delete. It reloads the grid from AccesoDatos and puts the
-        /// edit tab back in add layout with the checklist; _evento keeps its value.
+        /// edit tab back in add layout with the checklist, in add mode.
         /// </summary>
         private void InicializarCampos()
         {
+            _evento = "agregar";
             tcListaPrecios.SelectedTabPage = tpPrincipal;
             gcListaPrecios.DataSource = da.ObtenerPreciosLista();
             gvExcluidos.BestFitColumns();
@@ -224,7 +225,7 @@ namespace SING
             // another file.
             if (string.IsNullOrEmpty(txtArchivo.Text))
             {
-                xtraOpenFileDialog.ShowDialog();
+                if (xtraOpenFileDialog.ShowDialog() != DialogResult.OK) return;
 
                 if (xtraOpenFileDialog.FileName != "")
                 {
@@ -266,6 +267,7 @@ namespace SING
             {
                 Cursor.Current = Cursors.WaitCursor;
                 List<PedidoListaPrecios> excluidos = new List<PedidoListaPrecios>();
+                List<PedidoListaPrecios> precios = da.ObtenerPreciosLista();
                 int actualizados = 0;
                 excluidos.Clear();
 
@@ -312,7 +314,8 @@ namespace SING
                     pedi.CantMax = Convert.ToSingle(gvLeer.GetRowCellValue(i, "Cant Max"));
                     pedi.Precio = Convert.ToSingle(gvLeer.GetRowCellValue(i, "Precio"));
 
-                    // Unlike the edit form, no IdLista is set here.
+                    // The row to update is the stored one with the same list, product and range.
+                    pedi.IdLista = precios.Find(p => p.CodLista == pedi.CodLista && p.CodProducto == pedi.CodProducto && p.CantMin == pedi.CantMin && p.CantMax == pedi.CantMax)?.IdLista ?? 0;
                     int ret = da.ActualizarPrecioLista(pedi);
                     // Only a result of exactly 1 counts as updated. Zero, negatives or anything
                     // above 1 put the row in the excluded list.

@@ -108,7 +108,6 @@ namespace SING
             this.gvProductos.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
             this.colCodProducto,
             this.colProducto,
-            this.colMultiplo,
             this.colUM});
             this.gvProductos.GridControl = this.gcProductos;
             this.gvProductos.Name = "gvProductos";

@@ -202,6 +202,7 @@ CREATE TABLE "PedidoListaPrecios" (
     "CantMax" REAL NOT NULL,
     "Precio" REAL NOT NULL
 );
+CREATE UNIQUE INDEX "UX_PedidoListaPrecios" ON "PedidoListaPrecios" ("CodLista", "CodProducto", "CantMin", "CantMax");
 CREATE TABLE "PedidoMultiploVenta" (
     "CodProducto" TEXT NOT NULL,
     "Producto" TEXT,

@@ -213,6 +213,8 @@ namespace DevExpress.XtraEditors
         public int SelectedIndex { get => Properties.Items.IndexOf(EditValue); set => EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[value] : null; }
         public object SelectedItem { get => SelectedIndex >= 0 ? EditValue : null; set => EditValue = value; }
         public new string SelectedText { get => Text; set => Text = value; }
+        // Through EditValue, so that Text = "" also clears the selection (Mono's ComboBox keeps its index then).
+        public override string Text { get => base.Text; set => EditValue = ParseText(value ?? ""); }
 
         internal override void OnPropertiesChanged()
         {
