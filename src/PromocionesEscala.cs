@@ -36,6 +36,8 @@ namespace SING
         private void gvEscalas_Click(object sender, EventArgs e)
         {
             dynamic row = gvEscalas.GetRow(gvEscalas.FocusedRowHandle);
+            // A group row (the tiers are grouped by name) has no range to read.
+            if (row == null) return;
             _idEscala = row.IdEscala;
             _nombreEscala = row.NombreEscala;
             _idRango = (int) row.IdRango;

@@ -170,7 +170,7 @@ namespace SING.Tests
 
         /// <summary>
         /// A discount with its customer types and a product; Guardar twice keeps one promotion; edit;
-        /// after Nueva, Eliminar no longer reaches the promotion edited before; delete.
+        /// after Nueva, Eliminar neither reaches the promotion edited before nor fails; delete.
         /// </summary>
         [Fact]
         public void Descuento_agrega_con_tipos_y_productos_edita_y_elimina()
@@ -201,10 +201,9 @@ namespace SING.Tests
                 Clic(f, "btnGuardar");
                 Assert.Equal(0.2f, Datos(db => db.PedidoPromocionDescuento.Single()).Descuento);
 
-                // Nothing is shown after Nueva: the data layer refuses to delete id 0.
+                // After Nueva nothing is shown, so nothing is deleted.
                 Clic(f, "btnNuevo");
-                Dialogos.Respuestas.Enqueue("Yes");
-                Assert.Throws<ArgumentNullException>(() => Clic(f, "btnEliminar"));
+                Clic(f, "btnEliminar");
                 Assert.Equal(1, Datos(db => db.PedidoPromocionDescuento.Count()));
 
                 ClicFila(f, "gcDescuentos", 0, true);
@@ -254,8 +253,7 @@ namespace SING.Tests
                 Assert.Equal("MARTILLAZO 2", Datos(db => db.PedidoPromocionEspecie.Single()).Promocion);
 
                 Clic(f, "btnNuevo");
-                Dialogos.Respuestas.Enqueue("Yes");
-                Assert.Throws<ArgumentNullException>(() => Clic(f, "btnEliminar"));
+                Clic(f, "btnEliminar");
                 Assert.Equal(1, Datos(db => db.PedidoPromocionEspecie.Count()));
 
                 ClicFila(f, "gcEspecie", 0, true);
@@ -267,8 +265,9 @@ namespace SING.Tests
         }
 
         /// <summary>
-        /// A tier with two ranges and a product on the first; "Nueva Escala" after "Agregar Rango" lets
-        /// the name be typed again; deleting the last range of a tier deletes the tier.
+        /// A tier with two ranges and a product on the first (a click on its group row reads nothing);
+        /// "Nueva Escala" after "Agregar Rango" lets the name be typed again; deleting the last range of
+        /// a tier deletes the tier.
         /// </summary>
         [Fact]
         public void Escala_agrega_rangos_y_productos()
@@ -286,6 +285,8 @@ namespace SING.Tests
                 }
                 menu["itmNuevaEscala"].PerformClick();
                 Rango("ESCALA A", 1, 10);
+                ClicFila(f, "gcEscalas", -1);
+                Assert.Equal("", f.Controls.Find("lbLeyenda", true)[0].Text);
                 ClicFila(f, "gcEscalas", 0);
                 menu["itmAgregarRango"].PerformClick();
                 Assert.Equal(11, C<SpinEdit>(f, "spCantMin").Value);
