@@ -89,6 +89,7 @@ namespace SING
         {
             if (evento == "agregar")
             {
+                _idPromo = 0;
                 gcDescuentos.DataSource = da.ObtenerPromocionesDescuento().ToList();
                 gcProductoDescuento.DataSource = null;
                 this.txtPromocion.Text = "";
@@ -178,6 +179,7 @@ namespace SING
                     // A new promotion gets its ID here, and the customer-type rows below are keyed
                     // by it. This call must stay before them.
                     _idPromo = da.AgregarPromocionDescuento(PPD);
+                    _evento = "editar";
                 }
                 else
                 {
@@ -289,6 +291,8 @@ namespace SING
 
         private void btnEliminar_Click(object sender, EventArgs e)
         {
+            // A promotion not yet saved has nothing to delete.
+            if (_idPromo == 0) return;
             DialogResult dr = MessageBox.Show("Está seguro(a) de eliminar el promoción mostrada", "Aviso", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             if (dr == DialogResult.Yes)
             {
