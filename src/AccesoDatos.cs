@@ -2803,6 +2803,19 @@ namespace SING
         }
 
         /// <summary>
+        /// Obtener partidas de un documento de comisiones
+        /// </summary>
+        /// <param name="documento"></param>
+        /// <returns></returns>
+        public List<ComisionesDocumentoDetalle> ObtenerComisionesDocumentoDetalle(string documento)
+        {
+            using (var db = new SINGEntidades())
+            {
+                return db.ComisionesDocumentoDetalle.Where(x => x.Documento == documento).OrderBy(x => x.ID).ToList();
+            }
+        }
+
+        /// <summary>
         /// Agregar comisiones documento
         /// </summary>
         /// <param name="objeto"></param>

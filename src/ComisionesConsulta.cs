@@ -25,11 +25,13 @@ namespace SING
         {
             txtAño.Text = Convert.ToString(DateTime.Now.Year);
             int mes = DateTime.Now.Month;
-            // In January the month spinner is preset to 12. In every other month it shows the
-            // current month. The spinner's range is limited to 1 through 12 in the designer.
+            // In January the period is preset to December of the previous year. In every other
+            // month it shows the current month. The spinner's range is limited to 1 through 12 in
+            // the designer.
             switch (mes)
             {
                 case 1:
+                    txtAño.Text = Convert.ToString(DateTime.Now.Year - 1);
                     seMes.Value = 12;
                     break;
                 default:
@@ -440,8 +442,10 @@ namespace SING
         private void gvComisiones_DoubleClick(object sender, EventArgs e)
         {
             var SelectedRow = gvComisiones.GetRow(gvComisiones.FocusedRowHandle);
+            gcComDetalle.DataSource = da.ObtenerComisionesDocumentoDetalle(((dynamic)SelectedRow).Documento);
 
-            // The page is enabled before it is made the selected page.
+            // The page is shown and enabled before it is made the selected page.
+            tcConsultaComisiones.TabPages[2].PageVisible = true;
             tcConsultaComisiones.TabPages[2].PageEnabled = true;
             tcConsultaComisiones.SelectedTabPageIndex = 2;
 

@@ -275,9 +275,10 @@ namespace SING
 
             switch (mes)
             {
-                // January preselects month 12; every other month preselects itself. The year field
-                // keeps the current year in both cases.
+                // January preselects December of the previous year; every other month preselects
+                // itself.
                 case 1:
+                    txtAño.Text = Convert.ToString(DateTime.Now.Year - 1);
                     seMes.Value = 12;
                     break;
                 default:
@@ -369,9 +370,9 @@ namespace SING
         private bool ValidaAño(string año)
         { 
             bool retorno;
-            // IsMatch succeeds when "20" followed by two digits appears anywhere in the text, e.g.
-            // "2024"; the numeric range check in btnConsultar_Click follows it.
-            Regex ereg = new Regex("(20[0-9]{2})");
+            // The anchors require exactly "20" followed by two digits, e.g. "2024"; the numeric
+            // range check in btnConsultar_Click follows it.
+            Regex ereg = new Regex("^(20[0-9]{2})$");
             retorno = ereg.IsMatch(año);
             return retorno;
         }

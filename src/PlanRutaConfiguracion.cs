@@ -402,6 +402,8 @@ namespace SING
             // list, so edits made in that grid are what get inserted here.
             foreach (PlanRutaTemporal detalle in listado)
             {
+                // Rows the review flagged (Mensaje) are not loaded.
+                if (detalle.Mensaje != "") continue;
                 //Actualiza BD SING
                 PlanRuta planRuta = new PlanRuta();
                 planRuta.CodCliente = detalle.CodCliente;

@@ -527,6 +527,15 @@ CREATE TABLE "JerarquiaComercial" (
     "NumNomina" TEXT,
     PRIMARY KEY ("CodZona")
 );
+-- Collection-days ranges of the commission (sxCOM_CalculoComisionesPaso2): a document collected within
+-- DiasMin..DiasMax days earns PctCmnCobranza (a fraction, 1 = 100 %) of its sales commission.
+CREATE TABLE "ComisionesRangoCobranza" (
+    "RangoCobranza" TEXT NOT NULL,
+    "DiasMin" INTEGER NOT NULL,
+    "DiasMax" INTEGER NOT NULL,
+    "PctCmnCobranza" REAL NOT NULL,
+    PRIMARY KEY ("RangoCobranza")
+);
 CREATE TABLE "InventarioConteo" (
     "ID" INTEGER PRIMARY KEY,
     "IdInventario" TEXT,

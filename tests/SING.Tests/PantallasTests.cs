@@ -36,7 +36,7 @@ namespace SING.Tests
             Assert.Equal(new[] { "PromocionesPrecioDirecto", "PromocionesListaPrecios", "PromocionesDescuento", "PromocionesEspecie",
                 "PromocionesEscala", "MultiploVenta", "SuspendidoVenta", "RetencionDirecta", "Pedido", "Pedidos", "PedidosRetenidos",
                 "VentasDetalle", "BackOrder", "Existencias", "Ubicaciones", "Depositos", "AnomaliasPostVenta",
-                "ComisionesIncentivoConfiguracion", "ComisionesConsulta", "IncentivoConsulta", "Roles", "Usuarios" }, abiertas);
+                "ComisionesIncentivoConfiguracion", "ComisionesConsulta", "IncentivoConsulta", "PlanRutaConfiguracion", "Roles", "Usuarios" }, abiertas);
         }
     }
 }
