@@ -442,7 +442,7 @@ namespace SING
         private void gvComisiones_DoubleClick(object sender, EventArgs e)
         {
             var SelectedRow = gvComisiones.GetRow(gvComisiones.FocusedRowHandle);
-            gcComDetalle.DataSource = da.ObtenerComisionesDocumentoDetalle(((dynamic)SelectedRow).Documento);
+            gcComDetalle.DataSource = da.ObtenerComisionesDocumentoDetalle((string)gvComisiones.GetRowCellValue(gvComisiones.FocusedRowHandle, "Documento"));
 
             // The page is shown and enabled before it is made the selected page.
             tcConsultaComisiones.TabPages[2].PageVisible = true;

@@ -231,7 +231,7 @@ namespace SING
             // the box is the only way to pick a different file.
             if (string.IsNullOrEmpty(txtArchivo.Text))
             {
-                xtraOpenFileDialog.ShowDialog();
+                if (xtraOpenFileDialog.ShowDialog() != DialogResult.OK) return;
                 if (xtraOpenFileDialog.FileName != "")
                 {
                     txtArchivo.Text = xtraOpenFileDialog.FileName;

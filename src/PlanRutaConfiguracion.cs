@@ -345,7 +345,7 @@ namespace SING
             // used. Otherwise the typed path is read and the sheet must be named "Hoja1".
             if (String.IsNullOrEmpty(txtArchivo.Text))
             {
-                xtraOpenFileDialog.ShowDialog();
+                if (xtraOpenFileDialog.ShowDialog() != DialogResult.OK) return;
                 if (xtraOpenFileDialog.FileName != "")
                 {
                     string filename = xtraOpenFileDialog.FileName;

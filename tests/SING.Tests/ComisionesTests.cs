@@ -121,6 +121,9 @@ INSERT INTO ComisionesRangoCobranza (RangoCobranza, DiasMin, DiasMax, PctCmnCobr
 
                 // Commission tab: the closing file, then both steps.
                 paginas.SelectedPageIndex = 1;
+                Dialogos.Archivo(null);
+                Clic(forma, "btnLeerArchivo");
+                Assert.False(Dialogos.Control<SimpleButton>(forma, "btnActualizar").Enabled);
                 Dialogos.Control<TextEdit>(forma, "txtArchivo").Text = archivo;
                 Clic(forma, "btnLeerArchivo");
                 Clic(forma, "btnActualizar");
@@ -208,6 +211,7 @@ INSERT INTO ComisionesDocumentoDetalle (Documento, PeriodoComision, CodProducto,
                 Assert.Equal(documentos, string.Join(" ", lista.OrderBy(x => x)));
                 Assert.Equal("DV1", docs.GetRowCellValue(0, "Divisional"));
 
+                DobleClic(docs, -1);
                 DobleClic(docs, lista.IndexOf("F1"));
                 var tabs = Dialogos.Control<DevExpress.XtraTab.XtraTabControl>(forma, "tcConsultaComisiones");
                 Assert.True(tabs.TabPages[2].PageVisible && tabs.SelectedTabPageIndex == 2);
@@ -245,6 +249,8 @@ INSERT INTO ComisionesIncentivoDetalle (Documento, CodProducto, Producto, Cantid
                 Assert.Equal(documentos, string.Join(" ", lista.OrderBy(x => x)));
                 Assert.Equal("ANA", docs.GetRowCellValue(lista.IndexOf("F1"), "Vendedor"));
 
+                DobleClic(docs, -1);
+                Assert.Equal(0, Vista(forma, "gcIncentivoDetalle").DataRowCount);
                 DobleClic(docs, lista.IndexOf("F1"));
                 var detalle = Vista(forma, "gcIncentivoDetalle");
                 Assert.Equal(new[] { "MARTILLO", "DESARMADOR" }, Enumerable.Range(0, detalle.DataRowCount).Select(i => detalle.GetRowCellValue(i, "Producto")));

@@ -108,7 +108,7 @@ namespace SING.Tests
             var archivo = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xlsx");
             using (var libro = new XLWorkbook())
             {
-                var hoja = libro.AddWorksheet("Hoja1");
+                var hoja = libro.AddWorksheet("Plan");
                 var filas = new[] { new[] { "Semana", "Dia", "Cliente" }, new[] { "Semana1", "Lunes", "C1" }, new[] { "Semana2", "Martes", "C3" },
                     new[] { "Semana9", "Lunes", "C1" }, new[] { "Semana3", "Jueves", "C2" } };
                 for (int f = 0; f < filas.Length; f++)
@@ -120,7 +120,11 @@ namespace SING.Tests
             {
                 var paginas = Dialogos.Control<DevExpress.XtraBars.Navigation.TabPane>(forma, "tpPlanRuta");
                 paginas.SelectedPageIndex = 3;
-                Dialogos.Control<TextEdit>(forma, "txtArchivo").Text = archivo;
+                // From the open dialog: cancelled, then the file (its first sheet).
+                Dialogos.Archivo(null);
+                Dialogos.Control<SimpleButton>(forma, "btnLeerArchivo").PerformClick();
+                Assert.False(Dialogos.Control<SimpleButton>(forma, "btnRevisar").Enabled);
+                Dialogos.Archivo(archivo);
                 Dialogos.Control<SimpleButton>(forma, "btnLeerArchivo").PerformClick();
                 Dialogos.Control<SimpleButton>(forma, "btnRevisar").PerformClick();
                 Esperar(() => Dialogos.Mensajes.Contains("Proceso Terminado"));
