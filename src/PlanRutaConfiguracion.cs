@@ -345,7 +345,7 @@ namespace SING
             // used. Otherwise the typed path is read and the sheet must be named "Hoja1".
             if (String.IsNullOrEmpty(txtArchivo.Text))
             {
-                xtraOpenFileDialog.ShowDialog();
+                if (xtraOpenFileDialog.ShowDialog() != DialogResult.OK) return;
                 if (xtraOpenFileDialog.FileName != "")
                 {
                     string filename = xtraOpenFileDialog.FileName;
@@ -402,6 +402,8 @@ namespace SING
             // list, so edits made in that grid are what get inserted here.
             foreach (PlanRutaTemporal detalle in listado)
             {
+                // Rows the review flagged (Mensaje) are not loaded.
+                if (detalle.Mensaje != "") continue;
                 //Actualiza BD SING
                 PlanRuta planRuta = new PlanRuta();
                 planRuta.CodCliente = detalle.CodCliente;
