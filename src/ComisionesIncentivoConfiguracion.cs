@@ -88,7 +88,7 @@ namespace SING
                 incentivo.Fecha = Convert.ToDateTime(item.FechaRegistro);
                 incentivo.TipoDocto = "IN";
                 incentivo.Subtotal = vta;
-                incentivo.Total = iva;
+                incentivo.Total = vta + iva;
                 incentivo.CodCliente = codCliente;
                 incentivo.Cliente = cliente;
                 incentivo.CodVendedor = item.CodVendedor;

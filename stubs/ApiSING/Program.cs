@@ -89,7 +89,7 @@ JsonObject Factura(JsonObject o)
         "Envio", "Nombre", "Direccion", "Colonia", "Ciudad", "Estado", "CodigoPostal", "Pais", "Contacto");
     var lineas = T("facturaPartidas").Where(p => Es(p, "NoDocumento", S(o, "NoDocumento"))).ToList();
     if (!c.ContainsKey("Importe")) c["Importe"] = lineas.Sum(p => N(p, "Importe"));
-    if (!c.ContainsKey("ImporteIva")) c["ImporteIva"] = N(c, "Importe") + lineas.Sum(p => N(p, "ImporteImpuesto"));
+    if (!c.ContainsKey("ImporteIva")) c["ImporteIva"] = lineas.Sum(p => N(p, "ImporteImpuesto"));
     return c;
 }
 JsonObject FacturaListado(JsonObject o)

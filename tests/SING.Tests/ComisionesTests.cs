@@ -114,7 +114,7 @@ INSERT INTO ComisionesRangoCobranza (RangoCobranza, DiasMin, DiasMax, PctCmnCobr
                 Clic(forma, "btnIncentivo");
                 var incentivos = new AccesoDatos().ObtenerIncentivoDocumentos("202603");
                 Assert.Equal(new[] { "F1", "F2" }, incentivos.Select(x => x.Documento));
-                // The ERP's ImporteIva is the amount with VAT included: it is the document's total.
+                // The ERP's ImporteIva is the VAT of the invoice: the document's total is Importe plus ImporteIva.
                 using (var db = new SINGEntidades())
                     Assert.Equal((1100f, 1276f), (db.ComisionesIncentivo.Find("F1").Subtotal.Value, db.ComisionesIncentivo.Find("F1").Total.Value));
                 Assert.Equal(3, new AccesoDatos().ObtenerIncentivoDocumentoDetalle("F1").Concat(new AccesoDatos().ObtenerIncentivoDocumentoDetalle("F2")).Count());
