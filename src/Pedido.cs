@@ -164,7 +164,7 @@ namespace SING
                 return false;
             }
 
-            bool suspendido = da.ObtenerProductoSuspendidoVta(bteCodProducto.Text);
+            bool suspendido = da.ObtenerProductoSuspendidoVta(codProducto);
             if (suspendido)
             {
                 MessageBox.Show("Producto suspendido para venta.", "Información", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -219,6 +219,7 @@ namespace SING
             // A multiple of 0 or 1 skips the check. With a multiple of 5, a quantity of 15 passes
             // and 12 is rejected because 12 % 5 = 2.
             int multiploVenta = da.ObtenerMultiploVenta(bteCodProducto.Text);
+            _multiploVenta = multiploVenta;
             if (multiploVenta > 1)
             {
                 float XCantidad = System.Convert.ToSingle(txtCantidad.Text);
@@ -284,6 +285,7 @@ namespace SING
             pedido.EnvioEstado = _envEstado;
             pedido.EnvioCodigoPostal = _envCodigoPostal;
             pedido.EnvioTelefono = _envTelefono;
+            pedido.EnvioSeleccionManual = _envSeleccionManual;
 
             pedido.MedioCaptura = "DesktopApp";
 
@@ -643,6 +645,7 @@ namespace SING
                 _envDireccion = direcionesEnvio.direccion;
                 _envColonia = direcionesEnvio.colonia;
                 _envCiudad = direcionesEnvio.ciudad;
+                _envEstado = direcionesEnvio.estado;
                 _envCodigoPostal = direcionesEnvio.codigoPostal;
                 // The phone is formatted first and then cut to 10 characters.
                 _envTelefono = Global.Truncar(Global.FormatoTelefono(direcionesEnvio.telefono), 10);

@@ -1211,7 +1211,7 @@ namespace SING
             // gridColumn20
             // 
             this.gridColumn20.Caption = "Status";
-            this.gridColumn20.FieldName = "Status";
+            this.gridColumn20.FieldName = "Estado";
             this.gridColumn20.MinWidth = 19;
             this.gridColumn20.Name = "gridColumn20";
             this.gridColumn20.Visible = true;
@@ -1251,7 +1251,7 @@ namespace SING
             // gridColumn18
             // 
             this.gridColumn18.Caption = "Documento";
-            this.gridColumn18.FieldName = "Documento";
+            this.gridColumn18.FieldName = "NoDocumento";
             this.gridColumn18.MinWidth = 19;
             this.gridColumn18.Name = "gridColumn18";
             this.gridColumn18.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {

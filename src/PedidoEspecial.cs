@@ -684,6 +684,7 @@ namespace SING
             }
             //multiplo de venta
             int _multiploVentaInt = da.ObtenerMultiploVenta(bteCodProducto.Text);
+            _multiploVenta = _multiploVentaInt;
             // Only multiples above 1 are checked. For example, with a multiple of 12, a quantity
             // of 30 leaves 30 % 12 = 6 and is rejected, while 36 leaves 0 and passes.
             if (_multiploVentaInt > 1)
@@ -839,6 +840,7 @@ namespace SING
                 TerminoPagoDTO terminoPago = await api.ObtenerTerminoPago(datosPedido.CodTerminoPago);
                 bteCodTermsPago.Text = datosPedido.CodTerminoPago + "-" + terminoPago.TerminoPago;
                 bteCodEnvio.Text = datosPedido.CodEnvio;
+                _importe = datosPedido.Importe;
                 txtSubtotal.Text = datosPedido.Importe.ToString("C2");
                 txtIva.Text = datosPedido.Iva.ToString("C2");
                 txtTotal.Text = datosPedido.Total.ToString("C2");

@@ -60,6 +60,7 @@ namespace SING
             this.colMedioCaptura_e = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colSupervisor_e = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colDivisional_e = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.btnExportar = new DevExpress.XtraEditors.SimpleButton();
             ((System.ComponentModel.ISupportInitialize)(this.tabPane)).BeginInit();
             this.tabPane.SuspendLayout();
             this.Normales.SuspendLayout();
@@ -92,6 +93,7 @@ namespace SING
             this.Normales.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.Normales.Caption = "Pedidos";
             this.Normales.Controls.Add(this.gcNormales);
+            this.Normales.Controls.Add(this.btnExportar);
             this.Normales.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("Normales.ImageOptions.Image")));
             this.Normales.ItemShowMode = DevExpress.XtraBars.Navigation.ItemShowMode.ImageAndText;
             this.Normales.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
@@ -99,6 +101,15 @@ namespace SING
             this.Normales.PageText = "";
             this.Normales.Properties.ShowMode = DevExpress.XtraBars.Navigation.ItemShowMode.ImageAndText;
             this.Normales.Size = new System.Drawing.Size(1180, 627);
+            // 
+            // btnExportar
+            // 
+            this.btnExportar.Dock = System.Windows.Forms.DockStyle.Top;
+            this.btnExportar.Name = "btnExportar";
+            this.btnExportar.Size = new System.Drawing.Size(1180, 30);
+            this.btnExportar.TabIndex = 1;
+            this.btnExportar.Text = "Exportar";
+            this.btnExportar.Click += new System.EventHandler(this.btnExportar_Click);
             // 
             // gcNormales
             // 
@@ -626,6 +637,7 @@ namespace SING
         private DevExpress.XtraGrid.GridControl gcEspeciales;
         private DevExpress.XtraGrid.Views.Grid.GridView gvEspeciales;
         private DevExpress.XtraGrid.GridControl gcNormales;
+        private DevExpress.XtraEditors.SimpleButton btnExportar;
         private DevExpress.XtraGrid.Views.Grid.GridView gvNormales;
         private DevExpress.XtraGrid.Columns.GridColumn colNumPedido;
         private DevExpress.XtraGrid.Columns.GridColumn colFechaRegistro;

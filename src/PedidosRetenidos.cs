@@ -251,6 +251,7 @@ namespace SING
             gvNormales.ClearColumnsFilter();
             gvNormales.ClearGrouping();
             gvNormales.GroupSummary.Clear();
+            Global.ExportarExcel(gvNormales);
         }
     }
 }

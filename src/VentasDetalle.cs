@@ -40,6 +40,7 @@ namespace SING
             string codCliente = "";
             string cliente = "";
             float importe = 0;
+            List<VtasDocumentoDetalle> cargadas = new List<VtasDocumentoDetalle>();
             // The number, client code, client name and amount come from the list entry. The order,
             // external document number, salesperson, VAT amount and date come from the
             // single-invoice fetch.
@@ -91,11 +92,13 @@ namespace SING
                         objeto.CodDimensionFamilia = partida.Dimension5;
                         objeto.CodDimensionLinea = partida.Dimension6;
                         int resp2 = da.AgregarDocumentoDetalle(objeto);
+                        if (resp2 > 0) cargadas.Add(objeto);
 
                     } 
                 }                
                 
             }
+            gcVtasDetalle.DataSource = cargadas;
             MessageBox.Show("Fin: "+DateTime.Now.ToString());
             Cursor.Current = Cursors.Default;
 

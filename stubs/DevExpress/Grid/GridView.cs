@@ -241,7 +241,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public object GetRowCellValue(int rowHandle, string fieldName)
         {
             var c = Columns[fieldName];
-            if (c == null) return null;
+            // Any field of the data source can be read, also one no column shows.
+            if (c == null) return IsDataRow(rowHandle) ? ReadField(Rows[rowHandle], fieldName) : null;
             if (rowHandle < 0) { var g = Group(rowHandle); return g != null && g.Column == c ? g.Value : null; }
             return IsDataRow(rowHandle) ? CellValue(Rows[rowHandle], c) : null;
         }
