@@ -168,25 +168,33 @@ INSERT INTO PedidoPromocionDescuentoDetalle (IdPromo, CodProducto) VALUES (1, 'P
             Assert.Equal("R|EL IMPORTE DEL PEDIDO ES MENOR A LA VENTA MINIMA (5000) ", Dato("SELECT Status||'|'||CausaRetencion FROM Pedido"));
             Assert.Equal("R|SISTEMA", Dato("SELECT Status||'|'||Usuario FROM PedidoComentario"));
 
-            Global.DP = "5208";
+            Global.DP = "9999";
             using (var r = new PedidosRetenidos())
             {
                 r.Show();
                 Dialogos.AlAbrir<PedidoEspecial>(pe =>
                 {
                     Esperar(() => C<ButtonEdit>(pe, "bteStatus").Text == "R");
+                    Dialogos.AlAbrir<CatalogoProductos>(p => { p.codProducto = "P1"; p.Close(); });
                     Dialogos.AlAbrir<CambiarStatus>(cs =>
                     {
                         C<ComboBoxEdit>(cs, "cbStatus").Text = "Autorizado";
                         C<MemoEdit>(cs, "txtComentario").Text = "cliente pagó";
                         C<SimpleButton>(cs, "btnGuardar").PerformClick();
                     });
-                    pe.BeginInvoke((Action)(() => Boton(pe, "bteStatus")));
+                    pe.BeginInvoke((Action)(() =>
+                    {
+                        Boton(pe, "bteCodProducto");
+                        C<TextEdit>(pe, "txtCantidad").Text = "12";
+                        C<TextEdit>(pe, "txtPrecio").Text = "95";
+                        C<SimpleButton>(pe, "btnAgregarPartida").PerformClick();
+                        Boton(pe, "bteStatus");
+                    }));
                 });
                 DobleClic(C<GridControl>(r, "gcNormales"), 0);
                 Assert.Equal(0, Vista(r, "gcNormales").DataRowCount);
             }
-            Assert.Equal("A", Dato("SELECT Status FROM Pedido"));
+            Assert.Equal("A|1530.0|6", Dato("SELECT Status||'|'||Importe||'|'||(SELECT Multiplo FROM PedidoDetalle WHERE CodProducto='P1') FROM Pedido"));
             Assert.Equal("A|cliente pagó|ana", Dato("SELECT Status||'|'||Comentario||'|'||Usuario FROM PedidoComentario ORDER BY Id DESC LIMIT 1"));
         }
 
