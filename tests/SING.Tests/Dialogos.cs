@@ -27,6 +27,11 @@ namespace SING.Tests
             Respuestas.Clear();
             archivos.Clear();
             pendientes.Clear();
+            // Mono posts every await continuation of a screen to one control made on the first UI thread of the
+            // process; a test class may run on another thread, so that control is made again on this one.
+            var marshal = new Control();
+            marshal.CreateControl();
+            typeof(WindowsFormsSynchronizationContext).GetField("invoke_control", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, marshal);
             if (reloj != null)
                 return;
             reloj = new Timer { Interval = 50 };
