@@ -291,10 +291,9 @@ namespace SING
         private void gvIncentivo_DoubleClick(object sender, EventArgs e)
         {
             // The row is read as dynamic, so the Documento member is resolved at run time from
-            // whatever row type the document query returns. A group row has no document, and its
-            // detail is empty.
+            // whatever row type the document query returns.
             dynamic documento = gvIncentivo.GetRow(gvIncentivo.FocusedRowHandle);
-            gcIncentivoDetalle.DataSource = da.ObtenerIncentivoDocumentoDetalle(documento?.Documento);
+            gcIncentivoDetalle.DataSource = da.ObtenerIncentivoDocumentoDetalle(documento.Documento);
             // Enabled here and selected right away, so the detail tab opens already showing the
             // chosen document.
             tcConsultaIncentivo.TabPages[2].PageEnabled = true;

@@ -21,6 +21,8 @@ namespace SING
 
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // Como en Windows, un error no atendido en un evento se muestra y el programa sigue (Mono lo cerraría).
+            Application.ThreadException += (s, e) => MessageBox.Show(e.Exception.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
 
             using (var acceso = new Acceso())
             {

@@ -226,8 +226,6 @@ namespace SING
 
         private void btnEliminar_Click(object sender, EventArgs e)
         {
-            // A promotion not yet saved has nothing to delete.
-            if (_idPromo == 0) return;
             DialogResult Mensaje = MessageBox.Show("Está seguro(a) de eliminar el promoción mostrada", "Aviso", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             if (Mensaje == DialogResult.Yes)
             {
