@@ -3,13 +3,12 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using ClosedXML.Excel;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
+using static SING.Tests.Pantalla;
 
 namespace SING.Tests
 {
@@ -70,42 +69,7 @@ INSERT INTO DepositoMetodosPagoBanco (CodMetodoPago, ClaveBanco, Banco, Dato1, D
             return archivo;
         }
 
-        static GridView Vista(Control forma, string grid) => (GridView)Dialogos.Control<GridControl>(forma, grid).MainView;
         static List<object> Columna(GridView v, string campo) => Enumerable.Range(0, v.DataRowCount).Select(i => v.GetRowCellValue(i, campo)).ToList();
-        static void Boton(Control forma, string nombre) => Dialogos.Control<SimpleButton>(forma, nombre).PerformClick();
-        static void Esperar(Func<bool> listo)
-        {
-            for (var limite = DateTime.Now.AddSeconds(15); !listo(); Thread.Sleep(20))
-            {
-                Assert.True(DateTime.Now < limite, "timed out");
-                Application.DoEvents();
-                (SynchronizationContext.Current as BucleDeMensajes)?.Correr();
-            }
-        }
-
-        // The screens' async handlers continue on the test's thread, as on the program's UI thread: posted work runs in Esperar
-        // (Mono's WinForms context posts to the thread that first made one, which need not be this test's).
-        sealed class BucleDeMensajes : SynchronizationContext, IDisposable
-        {
-            readonly SynchronizationContext previo = Current;
-            readonly bool instalar = WindowsFormsSynchronizationContext.AutoInstall;
-            readonly System.Collections.Concurrent.ConcurrentQueue<Action> pendientes = new System.Collections.Concurrent.ConcurrentQueue<Action>();
-            public BucleDeMensajes() { WindowsFormsSynchronizationContext.AutoInstall = false; SetSynchronizationContext(this); }
-            public override void Post(SendOrPostCallback d, object state) => pendientes.Enqueue(() => d(state));
-            public override SynchronizationContext CreateCopy() => this;
-            public void Correr() { while (pendientes.TryDequeue(out var paso)) paso(); }
-            public void Dispose() { SetSynchronizationContext(previo); WindowsFormsSynchronizationContext.AutoInstall = instalar; }
-        }
-
-        // A click or double-click on a grid row, raised by the grid's own cells.
-        static void Fila(Control forma, string grid, int fila, string evento = "OnCellDoubleClick")
-        {
-            var gc = Dialogos.Control<GridControl>(forma, grid);
-            ((GridView)gc.MainView).FocusedRowHandle = fila;
-            Application.DoEvents();
-            typeof(DataGridView).GetMethod(evento, BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(Dialogos.Todos(gc).OfType<DataGridView>().First(), new object[] { new DataGridViewCellEventArgs(0, fila) });
-        }
 
         // Runs a step on a dialog from its own message loop, so the dialogs it opens are answered too.
         static void Luego(Form forma, Action paso) => forma.BeginInvoke(paso);
@@ -128,9 +92,9 @@ INSERT INTO DepositoMetodosPagoBanco (CodMetodoPago, ClaveBanco, Banco, Dato1, D
             {
                 forma.Show();
                 Dialogos.Archivo(diario);
-                Boton(forma, "btnLeerArchivo");
+                Clic(forma, "btnLeerArchivo");
                 Assert.Equal(2, Vista(forma, "gcLectura").DataRowCount);
-                Boton(forma, "btnActualizar");
+                Clic(forma, "btnActualizar");
                 Assert.Equal("Proceso Terminado 2", Dialogos.Mensajes.Last());
                 var carga = Vista(forma, "gcCarga");
                 Assert.Equal(new object[] { "INV05", "INV05" }, Columna(carga, "NoDocumentoAlmacen"));
@@ -140,10 +104,10 @@ INSERT INTO DepositoMetodosPagoBanco (CodMetodoPago, ClaveBanco, Banco, Dato1, D
 
                 // An earlier document: its zero-cost line takes the product's cost, the other keeps its own.
                 Dialogos.Control<TextEdit>(forma, "txtConsultar").Text = "INV00";
-                Boton(forma, "btnConsultar");
-                Boton(forma, "btnCostoCero");
+                Clic(forma, "btnConsultar");
+                Clic(forma, "btnCostoCero");
                 Assert.Equal(new object[] { "P2" }, Columna(carga, "CodProducto"));
-                Boton(forma, "btnActualizaCosto");
+                Clic(forma, "btnActualizaCosto");
                 Assert.Equal(22f, Partida("INV00", "P2").Costo);
                 Assert.Equal(50f, Partida("INV00", "P1").Costo);
             }
@@ -155,23 +119,23 @@ INSERT INTO DepositoMetodosPagoBanco (CodMetodoPago, ClaveBanco, Banco, Dato1, D
             using (var carga = new InventarioCargaDatos())
             {
                 carga.Show();
-                Boton(carga, "btnConfiguracion");
+                Clic(carga, "btnConfiguracion");
                 using (var forma = Application.OpenForms.OfType<InventarioConfiguracion>().Single())
                 {
-                    Boton(forma, "btnGuardar");
+                    Clic(forma, "btnGuardar");
                     Assert.Equal("Debe capturar el documento de inventario.", Dialogos.Mensajes.Last());
                     Dialogos.Control<TextEdit>(forma, "txtNoDocumentoAlmacen").Text = "INV09";
                     Dialogos.Control<TextEdit>(forma, "txtObservaciones").Text = "Conteo anual";
-                    Boton(forma, "btnGuardar");
+                    Clic(forma, "btnGuardar");
                     Assert.Equal("Configuración guardada.", Dialogos.Mensajes.Last());
                     var lista = Vista(forma, "gcConfiguracion");
                     Assert.Contains("INV09", Columna(lista, "NoDocumentoAlmacen"));
 
-                    Fila(forma, "gcConfiguracion", Columna(lista, "NoDocumentoAlmacen").IndexOf("INV09"));
+                    ClicFila(forma, "gcConfiguracion", Columna(lista, "NoDocumentoAlmacen").IndexOf("INV09"), true);
                     Assert.Equal("Conteo anual", Dialogos.Control<TextEdit>(forma, "txtObservaciones").Text);
                     Dialogos.Control<TextEdit>(forma, "txtObservaciones").Text = "Cerrado";
                     Dialogos.Control<CheckEdit>(forma, "chkActivo").Checked = false;
-                    Boton(forma, "btnGuardar");
+                    Clic(forma, "btnGuardar");
                     Assert.Equal("Configuración guardada.", Dialogos.Mensajes.Last());
                     var guardado = new AccesoDatos().ObtenerInventarioConfiguracion().Single(x => x.NoDocumentoAlmacen == "INV09");
                     Assert.Equal(("CDA", "Cerrado", false, DateTime.Today), (guardado.CodAlmacen, guardado.Observaciones, guardado.Activo, guardado.Fecha.Value));
@@ -185,9 +149,9 @@ INSERT INTO DepositoMetodosPagoBanco (CodMetodoPago, ClaveBanco, Banco, Dato1, D
             Dialogos.AlAbrir<InventarioConteo>(c => Luego(c, () =>
             {
                 Dialogos.Control<TextEdit>(c, "txtCantidad").Text = cantidad;
-                Boton(c, "btnGuardar");
+                Clic(c, "btnGuardar");
             }));
-            Fila(forma, "gcInventario", fila);
+            ClicFila(forma, "gcInventario", fila, true);
             return Dialogos.Mensajes.Last();
         }
 
@@ -231,15 +195,15 @@ INSERT INTO DepositoMetodosPagoBanco (CodMetodoPago, ClaveBanco, Banco, Dato1, D
                 forma.Show();
                 Dialogos.AlAbrir<InventarioManual>(m => Luego(m, () =>
                 {
-                    Dialogos.AlAbrir<CatalogoUbicaciones>(c => Fila(c, "gcUbicaciones", 1));
+                    Dialogos.AlAbrir<CatalogoUbicaciones>(c => ClicFila(c, "gcUbicaciones", 1, true));
                     var ubicacion = Dialogos.Control<ButtonEdit>(m, "bteCodUbicacion");
                     ubicacion.PerformClick(ubicacion.Properties.Buttons[0]);
                     Dialogos.Control<ButtonEdit>(m, "bteCodProducto").Text = "P2";
                     Enter(Dialogos.Control<ButtonEdit>(m, "bteCodProducto"));
                     Dialogos.Control<TextEdit>(m, "txtCantidad").Text = "7";
-                    Boton(m, "btnGuardar");
+                    Clic(m, "btnGuardar");
                 }));
-                Boton(forma, "btnManual");
+                Clic(forma, "btnManual");
                 var manual = Partida("INV01", "P2", "K-01");
                 Assert.Equal(("PKG1", "DESARMADOR", "PZA", 0f, 7f, 22f, "MANUAL"), (manual.CodZona, manual.Producto, manual.CodUnidadMedida,
                     manual.CantidadSistema.Value, manual.CantidadContada.Value, manual.Costo.Value, manual.Tipo));
@@ -257,10 +221,10 @@ INSERT INTO DepositoMetodosPagoBanco (CodMetodoPago, ClaveBanco, Banco, Dato1, D
                     Dialogos.Control<ButtonEdit>(m, "bteCodProducto").Text = "P2";
                     Enter(Dialogos.Control<ButtonEdit>(m, "bteCodProducto"));
                     Dialogos.Control<TextEdit>(m, "txtCantidad").Text = "1";
-                    Boton(m, "btnGuardar");
+                    Clic(m, "btnGuardar");
                     m.Close();
                 }));
-                Boton(forma, "btnManual");
+                Clic(forma, "btnManual");
                 Assert.Equal("No se seleccionó ninguna ubicación del catálogo.", Dialogos.Mensajes[0]);
                 Assert.StartsWith("Ya existe un registro para la combinación Zona: PKG1 / Ubicacion: K-01 / Producto: P2", Dialogos.Mensajes[1]);
                 Assert.Equal(4, new AccesoDatos().ObtenerInventario("INV01").Count);
@@ -276,16 +240,16 @@ INSERT INTO DepositoMetodosPagoBanco (CodMetodoPago, ClaveBanco, Banco, Dato1, D
                 forma.Show();
                 var existencias = Vista(forma, "gcExistencias");
                 Assert.Equal(3, existencias.DataRowCount);
-                Boton(forma, "btnPKG1");
+                Clic(forma, "btnPKG1");
                 Assert.Equal(new object[] { "K-01" }, Columna(existencias, "CodUbicacion"));
-                Boton(forma, "btnExcluirRCP");
+                Clic(forma, "btnExcluirRCP");
                 Assert.Equal(3, existencias.DataRowCount);
-                Boton(forma, "btnZonaAlm");
+                Clic(forma, "btnZonaAlm");
                 Assert.Equal(new object[] { 100f, 50f }, Columna(existencias, "CantidadBase"));
 
                 var archivo = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xlsx");
                 Dialogos.Archivo(archivo);
-                Boton(forma, "btnExportar");
+                Clic(forma, "btnExportar");
                 using (var libro = new XLWorkbook(archivo))
                 {
                     var hoja = libro.Worksheets.First();
@@ -295,16 +259,16 @@ INSERT INTO DepositoMetodosPagoBanco (CodMetodoPago, ClaveBanco, Banco, Dato1, D
 
                 var pestanas = Dialogos.Control<DevExpress.XtraBars.Navigation.TabPane>(forma, "tabPane");
                 pestanas.SelectedPageIndex = 1;
-                Boton(forma, "btnActualizarPS");
+                Clic(forma, "btnActualizarPS");
                 var porSurtir = Vista(forma, "gcPorSurtir");
                 Assert.Equal(3, porSurtir.DataRowCount);
-                Boton(forma, "btnPS");
+                Clic(forma, "btnPS");
                 Assert.Equal(new object[] { "P1" }, Columna(porSurtir, "Producto"));
 
                 // A stock row opens its pending picks in its zone, those being validated left out.
                 pestanas.SelectedPageIndex = 0;
-                Boton(forma, "btnPKG1");
-                Fila(forma, "gcExistencias", 0);
+                Clic(forma, "btnPKG1");
+                ClicFila(forma, "gcExistencias", 0, true);
                 using (var detalle = Application.OpenForms.OfType<PorSurtir>().Single())
                     Assert.Equal(new object[] { 2f }, Columna(Vista(detalle, "gcPorSurtir"), "cantidad"));
             }
@@ -324,7 +288,6 @@ INSERT INTO DepositoMetodosPagoBanco (CodMetodoPago, ClaveBanco, Banco, Dato1, D
         [Fact]
         public void BackOrder_por_pedido_partidas_sin_existencia_y_transito_del_producto()
         {
-            using (new BucleDeMensajes())
             using (var forma = new BackOrder())
             {
                 forma.Show();
@@ -334,14 +297,14 @@ INSERT INTO DepositoMetodosPagoBanco (CodMetodoPago, ClaveBanco, Banco, Dato1, D
                     .Select(c => ordenes.GetRowCellValue(0, c)));
                 Assert.Equal(20, ordenes.GetRowCellValue(0, "DiasTranscurridos"));
 
-                Fila(forma, "gcOrdenes", 0, "OnCellClick");
+                ClicFila(forma, "gcOrdenes", 0);
                 var partidas = Vista(forma, "gcOrdenesPartidas");
                 Assert.Equal(new object[] { 3f, 0f }, Columna(partidas, "CantFacturable"));
                 Assert.Equal(new object[] { 7f, 5f }, Columna(partidas, "CantBO"));
 
                 // Lines of released orders with no stock at all.
                 Dialogos.Control<DevExpress.XtraBars.Navigation.TabPane>(forma, "tabPane").SelectedPageIndex = 1;
-                Boton(forma, "btnBO");
+                Clic(forma, "btnBO");
                 var bo = Vista(forma, "gcPartidasBO");
                 Assert.Equal(new object[] { "P3" }, Columna(bo, "CodProducto"));
                 Assert.Equal(500f, bo.GetRowCellValue(0, "ImportePendiente"));
@@ -356,7 +319,7 @@ INSERT INTO DepositoMetodosPagoBanco (CodMetodoPago, ClaveBanco, Banco, Dato1, D
                     visto = new[] { transito.GetRowCellValue(0, transito.Columns.First(c => c.Caption == "Cantidad").FieldName), Vista(t, "gcExistencias").DataRowCount };
                     t.Close();
                 });
-                Fila(forma, "gcOrdenesPartidas", 0);
+                ClicFila(forma, "gcOrdenesPartidas", 0, true);
                 Assert.Equal(new object[] { 12f, 2 }, visto);
             }
         }
@@ -372,18 +335,17 @@ INSERT INTO DepositoMetodosPagoBanco (CodMetodoPago, ClaveBanco, Banco, Dato1, D
             var bbva = Libro("Hoja1", 1, new[] { "Fecha", "Abono", "Referencia", "Referencia2" },
                 new object[] { new DateTime(2026, 3, 4), 300, "C1", "T20" },
                 new object[] { new DateTime(2026, 3, 4), 40, null, "T20" });
-            using (new BucleDeMensajes())
             using (var forma = new Depositos())
             {
                 forma.Show();
                 var registrar = Vista(forma, "gcRegistrar");
                 Dialogos.Archivo(null);
-                Boton(forma, "btnLeerArchivo");
+                Clic(forma, "btnLeerArchivo");
                 Assert.Equal("", Dialogos.Control<TextEdit>(forma, "txtArchivo").Text);
                 Dialogos.Archivo(banamex);
-                Boton(forma, "btnLeerArchivo");
+                Clic(forma, "btnLeerArchivo");
                 Dialogos.Control<ComboBoxEdit>(forma, "cbBancos").SelectedItem = "BMX";
-                Boton(forma, "btnFiltrar");
+                Clic(forma, "btnFiltrar");
                 Esperar(() => registrar.DataRowCount == 2);
                 Assert.Equal(new object[] { "01", "03" }, Columna(registrar, "CodMetodoPago"));
                 Assert.Equal(new object[] { "C1", "19999" }, Columna(registrar, "CodCliente"));
@@ -391,7 +353,7 @@ INSERT INTO DepositoMetodosPagoBanco (CodMetodoPago, ClaveBanco, Banco, Dato1, D
 
                 var archivo = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xlsx");
                 Dialogos.Archivo(archivo);
-                Boton(forma, "btnExportar");
+                Clic(forma, "btnExportar");
                 using (var libro = new XLWorkbook(archivo))
                 {
                     var hoja = libro.Worksheets.First();
@@ -400,9 +362,9 @@ INSERT INTO DepositoMetodosPagoBanco (CodMetodoPago, ClaveBanco, Banco, Dato1, D
                 }
 
                 Dialogos.Control<TextEdit>(forma, "txtArchivo").Text = bbva;
-                Boton(forma, "btnLeerArchivo");
+                Clic(forma, "btnLeerArchivo");
                 Dialogos.Control<ComboBoxEdit>(forma, "cbBancos").SelectedItem = "BBVA";
-                Boton(forma, "btnFiltrar");
+                Clic(forma, "btnFiltrar");
                 Assert.Equal(1, registrar.DataRowCount);
                 Assert.Equal(new object[] { "03", "BBVA", "C1", 300f }, new[] { "CodMetodoPago", "Banco", "ReferenciaBancaria", "Importe" }.Select(c => registrar.GetRowCellValue(0, c)));
             }

@@ -6,9 +6,9 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
+using static SING.Tests.Pantalla;
 
 namespace SING.Tests
 {
@@ -50,9 +50,6 @@ namespace SING.Tests
             if (f != null) throw new Exception("Falla dentro de un formulario", f);
         }
 
-        static T C<T>(Control f, string nombre) where T : Control => Dialogos.Control<T>(f, nombre);
-        static void Clic(Control f, string nombre) => C<SimpleButton>(f, nombre).PerformClick();
-        static GridView Vista(Control f, string grid) => (GridView)C<GridControl>(f, grid).MainView;
         // The next form of type T runs accion from its own message loop, so the dialogs it opens are answered too.
         // A failure closes that form and is raised again when the test ends.
         static Exception fallo;

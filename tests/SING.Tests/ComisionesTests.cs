@@ -2,15 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using ClosedXML.Excel;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using SING.EDM;
 using Xunit;
+using static SING.Tests.Pantalla;
 
 namespace SING.Tests
 {
@@ -47,14 +45,7 @@ INSERT INTO ComisionesRangoCobranza (RangoCobranza, DiasMin, DiasMax, PctCmnCobr
 
         public ComisionesTests() => Dialogos.Iniciar();
 
-        static GridView Vista(Control forma, string grid) => (GridView)Dialogos.Control<GridControl>(forma, grid).MainView;
         static T Fila<T>(GridView v, Func<T, bool> cual) => Enumerable.Range(0, v.DataRowCount).Select(i => v.GetRow(i)).OfType<T>().Single(cual);
-        static void Clic(Control forma, string boton) => Dialogos.Control<SimpleButton>(forma, boton).PerformClick();
-        static void DobleClic(GridView v, int fila)
-        {
-            v.FocusedRowHandle = fila;
-            typeof(BaseView).GetMethod("RaiseDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(v, null);
-        }
 
         [Fact]
         public void Comisionistas_se_agregan_actualizan_y_un_duplicado_avisa()
@@ -74,9 +65,7 @@ INSERT INTO ComisionesRangoCobranza (RangoCobranza, DiasMin, DiasMax, PctCmnCobr
                 }
                 Assert.Equal("Ya existen un registro previo con los valores que desea guardar.", Assert.Single(Dialogos.Mensajes));
 
-                var grid = Vista(forma, "gcComisionistas");
-                grid.FocusedRowHandle = 0;
-                typeof(BaseView).GetMethod("RaiseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, null);
+                ClicFila(forma, "gcComisionistas", 0);
                 Dialogos.Control<SpinEdit>(forma, "sePctCmnMayoreo").Text = "1.5";
                 Clic(forma, "btnGuardar");
                 var zona = Assert.Single(new AccesoDatos().ObtenerComisionsitas());
@@ -211,9 +200,11 @@ INSERT INTO ComisionesDocumentoDetalle (Documento, PeriodoComision, CodProducto,
                 Assert.Equal(documentos, string.Join(" ", lista.OrderBy(x => x)));
                 Assert.Equal("DV1", docs.GetRowCellValue(0, "Divisional"));
 
-                DobleClic(docs, -1);
-                DobleClic(docs, lista.IndexOf("F1"));
+                // On the documents tab, a double-click on a group row, then on F1.
                 var tabs = Dialogos.Control<DevExpress.XtraTab.XtraTabControl>(forma, "tcConsultaComisiones");
+                tabs.SelectedTabPageIndex = 1;
+                ClicFila(forma, "gcComisiones", -1, true);
+                ClicFila(forma, "gcComisiones", lista.IndexOf("F1"), true);
                 Assert.True(tabs.TabPages[2].PageVisible && tabs.SelectedTabPageIndex == 2);
                 var detalle = Vista(forma, "gcComDetalle");
                 Assert.Equal(new[] { "P1", "P2" }, Enumerable.Range(0, detalle.DataRowCount).Select(i => detalle.GetRowCellValue(i, "CodProducto")));
@@ -249,9 +240,10 @@ INSERT INTO ComisionesIncentivoDetalle (Documento, CodProducto, Producto, Cantid
                 Assert.Equal(documentos, string.Join(" ", lista.OrderBy(x => x)));
                 Assert.Equal("ANA", docs.GetRowCellValue(lista.IndexOf("F1"), "Vendedor"));
 
-                DobleClic(docs, -1);
+                Dialogos.Control<DevExpress.XtraTab.XtraTabControl>(forma, "tcConsultaIncentivo").SelectedTabPageIndex = 1;
+                ClicFila(forma, "gcIncentivo", -1, true);
                 Assert.Equal(0, Vista(forma, "gcIncentivoDetalle").DataRowCount);
-                DobleClic(docs, lista.IndexOf("F1"));
+                ClicFila(forma, "gcIncentivo", lista.IndexOf("F1"), true);
                 var detalle = Vista(forma, "gcIncentivoDetalle");
                 Assert.Equal(new[] { "MARTILLO", "DESARMADOR" }, Enumerable.Range(0, detalle.DataRowCount).Select(i => detalle.GetRowCellValue(i, "Producto")));
             }

@@ -2,13 +2,11 @@ using System;
 using System.Data.SQLite;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using ClosedXML.Excel;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
+using static SING.Tests.Pantalla;
 
 namespace SING.Tests
 {
@@ -63,30 +61,7 @@ namespace SING.Tests
             }
         }
 
-        static void Esperar(Func<bool> listo)
-        {
-            for (var limite = DateTime.Now.AddSeconds(20); !listo(); System.Threading.Thread.Sleep(10))
-            {
-                Assert.True(DateTime.Now < limite, "timeout " + string.Join("|", Dialogos.Mensajes));
-                Application.DoEvents();
-            }
-        }
-
-        static T C<T>(Control f, string nombre) where T : Control => Dialogos.Control<T>(f, nombre);
-        static GridView Vista(Control f, string grid) => (GridView)C<GridControl>(f, grid).MainView;
         static void Boton(Control f, string nombre) => C<ButtonEdit>(f, nombre).PerformClick(C<ButtonEdit>(f, nombre).Properties.Buttons[0]);
-
-        // A user's double-click on the row: the grid's cell double-click, as the stand-in's grid receives it.
-        static void DobleClic(GridControl grid, int fila)
-        {
-            var vista = (GridView)grid.MainView;
-            vista.ExpandGroupLevel(0);
-            vista.FocusedRowHandle = fila;
-            Application.DoEvents();
-            var dgv = grid.Controls.OfType<DataGridView>().First();
-            typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(dgv, new object[] { new DataGridViewCellEventArgs(0, dgv.CurrentCell.RowIndex) });
-        }
 
         static void Producto(Pedido f, string cod, string cantidad)
         {
@@ -94,7 +69,7 @@ namespace SING.Tests
             Boton(f, "bteCodProducto");
             C<TextEdit>(f, "txtCantidad").Text = cantidad;
             if (C<TextEdit>(f, "txtProducto").Text != "")
-                C<SimpleButton>(f, "btnAgregarPartida").PerformClick();
+                Clic(f, "btnAgregarPartida");
         }
 
         static void Cliente(Pedido f, string cod)
@@ -125,7 +100,7 @@ INSERT INTO PedidoPromocionDescuentoDetalle (IdPromo, CodProducto) VALUES (1, 'P
                 Cliente(f, "C1");
                 Assert.Equal(100000.0.ToString("C2"), C<TextEdit>(f, "txtLimiteCredito").Text);
 
-                Dialogos.AlAbrir<CatalogoDirecionesEnvio>(d => DobleClic(C<GridControl>(d, "gcDireccionesEnv"), 1));
+                Dialogos.AlAbrir<CatalogoDirecionesEnvio>(d => ClicFila(d, "gcDireccionesEnv", 1, true));
                 Boton(f, "bteCodEnvio");
                 Assert.Equal("E2", C<ButtonEdit>(f, "bteCodEnvio").Text);
 
@@ -146,7 +121,7 @@ INSERT INTO PedidoPromocionDescuentoDetalle (IdPromo, CodProducto) VALUES (1, 'P
                 int num = int.Parse(C<TextEdit>(f, "txtNumPedido").Text);
 
                 C<TextEdit>(f, "txtComentario").Text = "urgente";
-                C<SimpleButton>(f, "btnGuardar").PerformClick();
+                Clic(f, "btnGuardar");
                 Esperar(() => C<TextEdit>(f, "txtNumPedido").Text == "");
                 Assert.Equal("A|NL|1|6|1774.8", Dato($"SELECT Status||'|'||EnvioEstado||'|'||EnvioSeleccionManual||'|'||(SELECT Multiplo FROM PedidoDetalle WHERE CodProducto='P1')||'|'||Total FROM Pedido WHERE NumPedido={num}"));
                 Assert.Equal("A|URGENTE|SISTEMA", Dato($"SELECT Status||'|'||Comentario||'|'||Usuario FROM PedidoComentario WHERE NumPedido={num}"));
@@ -162,7 +137,7 @@ INSERT INTO PedidoPromocionDescuentoDetalle (IdPromo, CodProducto) VALUES (1, 'P
                 f.Show();
                 Cliente(f, "C1");
                 Producto(f, "P2", "10");
-                C<SimpleButton>(f, "btnGuardar").PerformClick();
+                Clic(f, "btnGuardar");
                 Esperar(() => C<TextEdit>(f, "txtNumPedido").Text == "");
             }
             Assert.Equal("R|EL IMPORTE DEL PEDIDO ES MENOR A LA VENTA MINIMA (5000) ", Dato("SELECT Status||'|'||CausaRetencion FROM Pedido"));
@@ -180,18 +155,18 @@ INSERT INTO PedidoPromocionDescuentoDetalle (IdPromo, CodProducto) VALUES (1, 'P
                     {
                         C<ComboBoxEdit>(cs, "cbStatus").Text = "Autorizado";
                         C<MemoEdit>(cs, "txtComentario").Text = "cliente pagó";
-                        C<SimpleButton>(cs, "btnGuardar").PerformClick();
+                        Clic(cs, "btnGuardar");
                     });
                     pe.BeginInvoke((Action)(() =>
                     {
                         Boton(pe, "bteCodProducto");
                         C<TextEdit>(pe, "txtCantidad").Text = "12";
                         C<TextEdit>(pe, "txtPrecio").Text = "95";
-                        C<SimpleButton>(pe, "btnAgregarPartida").PerformClick();
+                        Clic(pe, "btnAgregarPartida");
                         Boton(pe, "bteStatus");
                     }));
                 });
-                DobleClic(C<GridControl>(r, "gcNormales"), 0);
+                ClicFila(r, "gcNormales", 0, true);
                 Assert.Equal(0, Vista(r, "gcNormales").DataRowCount);
             }
             Assert.Equal("A|1530.0|6", Dato("SELECT Status||'|'||Importe||'|'||(SELECT Multiplo FROM PedidoDetalle WHERE CodProducto='P1') FROM Pedido"));
@@ -222,21 +197,21 @@ INSERT INTO PedidoComentario (NumPedido, Comentario, FechaRegistro, Usuario, Sta
                 Dialogos.AlAbrir<CatalogoTerminosPago>(t =>
                 {
                     Esperar(() => Vista(t, "gcTerminosPago").DataRowCount == 2);
-                    DobleClic(C<GridControl>(t, "gcTerminosPago"), 1);
+                    ClicFila(t, "gcTerminosPago", 1, true);
                 });
                 Boton(pe, "bteCodTermsPago");
                 Assert.Equal("2|60D", Dato("SELECT IdTerminoPago||'|'||CodTerminoPago FROM Pedido"));
 
                 string dpp = null;
                 Dialogos.AlAbrir<DiasPromedioPago>(d => { dpp = C<Label>(d, "lblPromedio").Text; d.Close(); });
-                C<SimpleButton>(pe, "btnDPP").PerformClick();
+                Clic(pe, "btnDPP");
                 Assert.Contains(36.0.ToString("N1"), dpp);
 
                 Dialogos.AlAbrir<CambiarStatus>(cs =>
                 {
                     C<ComboBoxEdit>(cs, "cbStatus").Text = "Autorizado";
                     C<MemoEdit>(cs, "txtComentario").Text = "revisado";
-                    C<SimpleButton>(cs, "btnGuardar").PerformClick();
+                    Clic(cs, "btnGuardar");
                 });
                 Boton(pe, "bteStatus");
                 Assert.False(pe.Visible);
@@ -260,12 +235,12 @@ INSERT INTO Pedido (NumPedido, CodCliente, CodVendedor, FechaRegistro, PedidoEsp
                 Assert.Equal(new[] { 1, 4 }, Enumerable.Range(0, normales.DataRowCount).Select(i => (int)normales.GetRowCellValue(i, "NumPedido")).OrderBy(x => x));
                 Assert.Equal(3, (int)Vista(r, "gcEspeciales").GetRowCellValue(0, "NumPedido"));
 
-                DobleClic(C<GridControl>(r, "gcNormales"), 0);
+                ClicFila(r, "gcNormales", 0, true);
                 Assert.Equal("No cuenta con el permiso para ver el pedido", Dialogos.Mensajes.Last());
 
                 var archivo = Path.Combine(carpeta, "retenidos.xlsx");
                 Dialogos.Archivo(archivo);
-                C<SimpleButton>(r, "btnExportar").PerformClick();
+                Clic(r, "btnExportar");
                 using (var libro = new XLWorkbook(archivo))
                 {
                     var hoja = libro.Worksheets.First();
@@ -278,7 +253,7 @@ INSERT INTO Pedido (NumPedido, CodCliente, CodVendedor, FechaRegistro, PedidoEsp
         static void Importar(VentasDetalle f)
         {
             Dialogos.Mensajes.Clear();
-            C<SimpleButton>(f, "btnExportar").PerformClick();
+            Clic(f, "btnExportar");
             Esperar(() => Dialogos.Mensajes.Any(m => m.StartsWith("Fin")));
         }
 
@@ -308,9 +283,9 @@ INSERT INTO Pedido (NumPedido, CodCliente, CodVendedor, FechaRegistro, PedidoEsp
                 }
                 C<DevExpress.XtraBars.Navigation.TabPane>(f, "tabPane").SelectedPage = C<DevExpress.XtraBars.Navigation.TabNavigationPage>(f, "tpCarga");
                 Dialogos.Archivo(archivo);
-                C<SimpleButton>(f, "btnLeerArchivo").PerformClick();
+                Clic(f, "btnLeerArchivo");
                 Assert.Equal(1, Vista(f, "gcCarga").DataRowCount);
-                C<SimpleButton>(f, "btnActualizar").PerformClick();
+                Clic(f, "btnActualizar");
                 Assert.Equal("F5|10000|3.0|278.5|DET|MED", Dato("SELECT NoDocumento||'|'||NoLinea||'|'||Cantidad||'|'||ImporteImpuesto||'|'||CodDimensionTipoCliente||'|'||CodDimensionLinea FROM VtasDocumentoDetalle WHERE NoDocumento='F5'"));
             }
         }

@@ -5,9 +5,8 @@ using System.Linq;
 using System.Windows.Forms;
 using ClosedXML.Excel;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
+using static SING.Tests.Pantalla;
 
 namespace SING.Tests
 {
@@ -32,8 +31,8 @@ INSERT INTO Pedido (NumPedido, CodCliente, Cliente, CodVendedor, FechaRegistro, 
         {
             Dialogos.Control<DateEdit>(forma, "dtFechaIni").EditValue = desde;
             Dialogos.Control<DateEdit>(forma, "dtFechaFin").EditValue = hasta;
-            Dialogos.Control<SimpleButton>(forma, "btnBuscar").PerformClick();
-            var vista = (GridView)Dialogos.Control<GridControl>(forma, "gcPedidos").MainView;
+            Clic(forma, "btnBuscar");
+            var vista = Vista(forma, "gcPedidos");
             return Enumerable.Range(0, vista.DataRowCount).Select(i => (int)vista.GetRowCellValue(i, "NumPedido")).OrderBy(x => x).ToList();
         }
 
@@ -48,7 +47,7 @@ INSERT INTO Pedido (NumPedido, CodCliente, Cliente, CodVendedor, FechaRegistro, 
 
                 var archivo = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xlsx");
                 Dialogos.Archivo(archivo);
-                Dialogos.Control<SimpleButton>(forma, "btnExportar").PerformClick();
+                Clic(forma, "btnExportar");
                 using (var libro = new XLWorkbook(archivo))
                 {
                     var hoja = libro.Worksheets.First();

@@ -1,14 +1,12 @@
 using System;
-using System.Collections.Concurrent;
 using System.IO;
 using System.Linq;
-using System.Threading;
-using System.Windows.Forms;
 using ClosedXML.Excel;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
+using static SING.Tests.Pantalla;
 
 namespace SING.Tests
 {
@@ -16,49 +14,17 @@ namespace SING.Tests
     /// Route plans: a seller's customers, adding one to the plan, deleting the plan, loading one from an .xlsx.
     /// </summary>
     [Collection("ApiSING")]
-    public class PlanRutaTests : IClassFixture<ComisionesApi>, IDisposable
+    public class PlanRutaTests : IClassFixture<ComisionesApi>
     {
         readonly AccesoDatos da = new AccesoDatos();
 
-        /// <summary>
-        /// Mono's WinForms context resumes awaits on the thread that first used it, which need not be this
-        /// test's thread: here the screen's awaited calls resume through this queue, which Esperar runs.
-        /// </summary>
-        sealed class Cola : SynchronizationContext
-        {
-            public readonly ConcurrentQueue<Action> Pendientes = new ConcurrentQueue<Action>();
-            public override void Post(SendOrPostCallback d, object estado) => Pendientes.Enqueue(() => d(estado));
-        }
-        static readonly Cola cola = new Cola();
-        readonly SynchronizationContext anterior = SynchronizationContext.Current;
-
-        public void Dispose()
-        {
-            SynchronizationContext.SetSynchronizationContext(anterior);
-            WindowsFormsSynchronizationContext.AutoInstall = true;
-        }
-
         public PlanRutaTests()
         {
-            WindowsFormsSynchronizationContext.AutoInstall = false;
-            SynchronizationContext.SetSynchronizationContext(cola);
             Dialogos.Iniciar();
             BaseDatos.Nueva("INSERT INTO PlanRutaConfiguracion (CustId, CodCliente, TipoRuta, FrecuenciaVisita) VALUES ('C1', 'C1', 'Local', 'Semanal'), ('C3', 'C3', 'Local', 'Mensual');");
         }
 
-        static GridView Vista(Control forma, string grid) => (GridView)Dialogos.Control<GridControl>(forma, grid).MainView;
         static string[] Columna(GridView v, string campo) => Enumerable.Range(0, v.DataRowCount).Select(i => (string)v.GetRowCellValue(i, campo)).ToArray();
-
-        /// <summary>Lets the screen's awaited API calls finish.</summary>
-        static void Esperar(Func<bool> listo)
-        {
-            for (var limite = DateTime.Now.AddSeconds(20); !listo() && DateTime.Now < limite; Thread.Sleep(20))
-            {
-                while (cola.Pendientes.TryDequeue(out var accion)) accion();
-                Application.DoEvents();
-            }
-            Assert.True(listo());
-        }
 
         static PlanRutaConfiguracion Abrir()
         {
@@ -86,7 +52,7 @@ namespace SING.Tests
                     Dialogos.Control<ComboBoxEdit>(f, "cboDia").Text = "Miércoles";
                     Dialogos.Control<ComboBoxEdit>(f, "cboTipoRuta").Text = "Foránea";
                     Dialogos.Control<ComboBoxEdit>(f, "cboFrecVisita").Text = "Quincenal";
-                    Dialogos.Control<SimpleButton>(f, "btnGuardar").PerformClick();
+                    Clic(f, "btnGuardar");
                 });
                 Dialogos.Control<GridControl>(forma, "gcClientesVendedor").ContextMenuStrip.Items["itemAgregar"].PerformClick();
                 Esperar(() => Vista(forma, "gcPlanRuta").DataRowCount == 1 && Vista(forma, "gcSinPlanRuta").DataRowCount == 1);
@@ -122,16 +88,16 @@ namespace SING.Tests
                 paginas.SelectedPageIndex = 3;
                 // From the open dialog: cancelled, then the file (its first sheet).
                 Dialogos.Archivo(null);
-                Dialogos.Control<SimpleButton>(forma, "btnLeerArchivo").PerformClick();
+                Clic(forma, "btnLeerArchivo");
                 Assert.False(Dialogos.Control<SimpleButton>(forma, "btnRevisar").Enabled);
                 Dialogos.Archivo(archivo);
-                Dialogos.Control<SimpleButton>(forma, "btnLeerArchivo").PerformClick();
-                Dialogos.Control<SimpleButton>(forma, "btnRevisar").PerformClick();
+                Clic(forma, "btnLeerArchivo");
+                Clic(forma, "btnRevisar");
                 Esperar(() => Dialogos.Mensajes.Contains("Proceso Terminado"));
                 Assert.Equal(new[] { "", "Codigo de vendedor seleccionado No pertenece a cliente", "Semana incorrecta",
                     "Cliente No tiene configurado el Tipo de Ruta y Frecuencia" }, Columna(Vista(forma, "gcDatosCargados"), "Mensaje"));
 
-                Dialogos.Control<SimpleButton>(forma, "btnActualizar").PerformClick();
+                Clic(forma, "btnActualizar");
                 Assert.Equal(" Registros Actualizados 1, Proceso terminado. ", Dialogos.Mensajes.Last());
                 var plan = Vista(forma, "gcPlanRuta");
                 Esperar(() => plan.DataRowCount == 1 && (string)plan.GetRowCellValue(0, "CodCliente") == "C1");

@@ -2,16 +2,15 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using ClosedXML.Excel;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTab;
 using SING.EDM;
 using Xunit;
+using static SING.Tests.Pantalla;
 
 namespace SING.Tests
 {
@@ -29,30 +28,14 @@ namespace SING.Tests
             Global.Usuario = "admin";
         }
 
-        static T C<T>(Control f, string nombre) where T : Control => Dialogos.Control<T>(f, nombre);
-        static void Clic(Control f, string nombre) => C<SimpleButton>(f, nombre).PerformClick();
         static void Boton(Control f, string nombre) => C<ButtonEdit>(f, nombre).PerformClick(new EditorButton());
         static void Pestana(Control f, string tab, string pagina) => C<XtraTabControl>(f, tab).SelectedTabPage = C<XtraTabPage>(f, pagina);
-        static GridView Vista(Control f, string grid) => (GridView)C<GridControl>(f, grid).MainView;
         static List<object> Filas(Control f, string grid) { var v = Vista(f, grid); return Enumerable.Range(0, v.DataRowCount).Select(v.GetRow).ToList(); }
-
-        /// <summary>A click (or double-click) on a row, as the grid raises it.</summary>
-        static void ClicFila(Control f, string grid, int fila, bool doble = false)
-        {
-            Application.DoEvents();
-            var gc = C<GridControl>(f, grid);
-            ((GridView)gc.MainView).FocusedRowHandle = fila;
-            var dgv = gc.Controls.OfType<DataGridView>().First();
-            typeof(DataGridView).GetMethod(doble ? "OnCellDoubleClick" : "OnCellClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(dgv, new object[] { new DataGridViewCellEventArgs(0, 0) });
-        }
 
         static void EligeProducto(string cod, string nombre, float costo = 0) =>
             Dialogos.AlAbrir<CatalogoProductos>(p => { p.codProducto = cod; p.producto = nombre; p.codUnidadMedida = "PZA"; p.costoUnitario = costo; p.Close(); });
 
         static void EligeTipoCliente(int fila) => Dialogos.AlAbrir<CatalogoTipoCliente>(p => ClicFila(p, "gcTipoCliente", fila, true));
-
-        static T Datos<T>(Func<SINGEntidades, T> leer) { using (var db = new SINGEntidades()) return leer(db); }
 
         [Fact]
         public void PrecioDirecto_agrega_por_cliente_avisa_el_duplicado_y_elimina()

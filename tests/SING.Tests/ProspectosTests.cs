@@ -4,15 +4,13 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.Grid;
 using SING.EDM;
 using Xunit;
+using static SING.Tests.Pantalla;
 
 namespace SING.Tests
 {
@@ -65,17 +63,6 @@ INSERT INTO ProspectoDocumento (IDSolicitud, IDDocumento, Nombre, Documento) VAL
  ({id}, 1, 'IDENTIFICACION OFICIAL', {Hex(Imagen(800, 600, ImageFormat.Jpeg))}), ({id}, 6, 'COMPROBANTE DE DOMICILIO FACTURACION', {Hex(Imagen(300, 200, ImageFormat.Png))}),
  ({id}, 7, 'COMPROBANTE DE DOMICILIO CONSIGNACION', NULL);";
 
-        static void Esperar(Func<bool> listo)
-        {
-            var limite = DateTime.Now.AddSeconds(15);
-            while (!listo())
-            {
-                Assert.True(DateTime.Now < limite, "La pantalla no terminó a tiempo");
-                Application.DoEvents();
-                Thread.Sleep(10);
-            }
-        }
-
         // Runs the continuations of the async handlers started while it is the thread's context, keeping what
         // they throw (Mono's WinForms context drops those exceptions).
         sealed class Continuaciones : SynchronizationContext
@@ -100,34 +87,16 @@ INSERT INTO ProspectoDocumento (IDSolicitud, IDDocumento, Nombre, Documento) VAL
             }
         }
 
-        static T Leer<T>(Func<SINGEntidades, T> consulta)
-        {
-            using (var db = new SINGEntidades())
-                return consulta(db);
-        }
-
-        static void Clic(Control forma, string boton) => Dialogos.Control<SimpleButton>(forma, boton).PerformClick();
-
         static void Editar(Control forma, string editor, string texto) => Dialogos.Control<TextEdit>(forma, editor).Text = texto;
-
-        // A click or double click on a grid row, as the grid control raises it.
-        static void ClicFila(Control forma, string grid, int fila, string evento)
-        {
-            var gc = Dialogos.Control<GridControl>(forma, grid);
-            ((GridView)gc.MainView).FocusedRowHandle = fila;
-            var dgv = Dialogos.Todos(gc).OfType<DataGridView>().First();
-            Esperar(() => dgv.RowCount > fila);
-            typeof(DataGridView).GetMethod(evento, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dgv, new object[] { new DataGridViewCellEventArgs(0, fila) });
-        }
 
         static void Pestana(Control forma, string pagina) => Dialogos.Control<TabPane>(forma, "tabPane").SelectedPage = Dialogos.Control<TabNavigationPage>(forma, pagina);
 
         static ProspectoSolicitud AbrirSolicitud(int id)
         {
-            var forma = new ProspectoSolicitud { _registroSeleccionado = Leer(db => db.vProspectos.First(x => x.ID == id)) };
+            var forma = new ProspectoSolicitud { _registroSeleccionado = Datos(db => db.vProspectos.First(x => x.ID == id)) };
             forma.Show();
             Esperar(() => Dialogos.Control<TextEdit>(forma, "txtRFC").Text != "" && Dialogos.Control<TextEdit>(forma, "txtC_Calle").Text != ""
-                && ((GridView)Dialogos.Control<GridControl>(forma, "gcReferencias").MainView).RowCount == 4);
+                && Vista(forma, "gcReferencias").RowCount == 4);
             return forma;
         }
 
@@ -137,7 +106,7 @@ INSERT INTO ProspectoDocumento (IDSolicitud, IDDocumento, Nombre, Documento) VAL
             using (var forma = new ProspectoPrincipal())
             {
                 forma.Show();
-                var vista = (GridView)Dialogos.Control<GridControl>(forma, "gcPropspectos").MainView;
+                var vista = Vista(forma, "gcPropspectos");
                 Esperar(() => vista.RowCount == 5);
                 Assert.Equal(new[] { "Cobertura (1)", "Referencias (1)", "Coordinador (1)", "Archivado (2)", "Cerrado (0)" },
                     new[] { "btnCobertura", "btnReferencias", "btnCoordinador", "btnArchivado", "btnCerrado" }.Select(b => Dialogos.Control<SimpleButton>(forma, b).Text));
@@ -150,7 +119,7 @@ INSERT INTO ProspectoDocumento (IDSolicitud, IDDocumento, Nombre, Documento) VAL
 
                 object abierta = null;
                 Dialogos.AlAbrir<ProspectoSolicitud>(f => { abierta = f._registroSeleccionado; f.Close(); });
-                ClicFila(forma, "gcPropspectos", 0, "OnCellDoubleClick");
+                ClicFila(forma, "gcPropspectos", 0, true);
                 Assert.Equal(5, ((vProspectos)abierta).ID);
                 Esperar(() => vista.RowCount == 5);
             }
@@ -172,18 +141,18 @@ INSERT INTO ProspectoDocumento (IDSolicitud, IDDocumento, Nombre, Documento) VAL
                 Clic(forma, "btnConsignacionActualizar");
 
                 Pestana(forma, "tpReferencias");
-                ClicFila(forma, "gcReferencias", 1, "OnCellClick");
+                ClicFila(forma, "gcReferencias", 1);
                 Esperar(() => Dialogos.Control<TextEdit>(forma, "txtRazonSocial_Ref").Text == "PROVEEDOR B");
                 Editar(forma, "txtLimiteCredito", "22000");
                 Clic(forma, "btnReferenciaActualizar");
                 Esperar(() => Dialogos.Mensajes.Count == 4);
 
                 Assert.Equal(new[] { "Datos actualizados!!!", "Datos de Facturación Actualizados!!!", "Datos de Consignación Actualizados!!!", "Datos de referencia actualizados!!!." }, Dialogos.Mensajes);
-                Assert.Equal("ABARROTES LA ESQUINA", Leer(db => db.ProspectoSolicitud.Find(1).NombreComercial));
-                Assert.Equal("MORELOS", Leer(db => db.ProspectoDireccionFacturacion.First(x => x.IDSolicitud == 1).Calle));
-                var consignacion = Leer(db => db.ProspectoDireccionConsignacion.First(x => x.IDSolicitud == 1));
+                Assert.Equal("ABARROTES LA ESQUINA", Datos(db => db.ProspectoSolicitud.Find(1).NombreComercial));
+                Assert.Equal("MORELOS", Datos(db => db.ProspectoDireccionFacturacion.First(x => x.IDSolicitud == 1).Calle));
+                var consignacion = Datos(db => db.ProspectoDireccionConsignacion.First(x => x.IDSolicitud == 1));
                 Assert.Equal(new object[] { "ZARAGOZA", false }, new object[] { consignacion.Calle, consignacion.TieneCobertura });
-                Assert.Equal(22000f, Leer(db => db.ProspectoReferenciaComercial.First(x => x.RazonSocial == "PROVEEDOR B" && x.IDSolicitud == 1).LimiteCredito));
+                Assert.Equal(22000f, Datos(db => db.ProspectoReferenciaComercial.First(x => x.RazonSocial == "PROVEEDOR B" && x.IDSolicitud == 1).LimiteCredito));
             }
         }
 
@@ -217,7 +186,7 @@ INSERT INTO ProspectoDocumento (IDSolicitud, IDDocumento, Nombre, Documento) VAL
                 Dialogos.Archivo(nueva);
                 Clic(forma, "btnCambiar");
                 Esperar(() => Dialogos.Mensajes.Contains("Archvio actualizado!!!"));
-                Assert.Equal(File.ReadAllBytes(nueva), Leer(db => db.ProspectoDocumento.First(x => x.IDSolicitud == 1 && x.IDDocumento == 1).Documento));
+                Assert.Equal(File.ReadAllBytes(nueva), Datos(db => db.ProspectoDocumento.First(x => x.IDSolicitud == 1 && x.IDDocumento == 1).Documento));
             }
         }
 
@@ -229,9 +198,9 @@ INSERT INTO ProspectoDocumento (IDSolicitud, IDDocumento, Nombre, Documento) VAL
                 // CASADO 1 + owner attends 1 + PROPIO, POR PAGAR 0.5 + 3 accepted references x 2 = 8.5: factor 0.7 of
                 // the average accepted limit (60000 / 3).
                 Clic(forma, "btnCalcular");
-                Esperar(() => Leer(db => db.ProspectoSolicitud.Find(1).PuntajeCliente) == 8.5f);
+                Esperar(() => Datos(db => db.ProspectoSolicitud.Find(1).PuntajeCliente) == 8.5f);
                 Assert.Equal(14000f, float.Parse(Dialogos.Control<TextEdit>(forma, "txtMontoCredito").Text), 0);
-                var solicitud = Leer(db => db.ProspectoSolicitud.Find(1));
+                var solicitud = Datos(db => db.ProspectoSolicitud.Find(1));
                 Assert.Equal(14000f, solicitud.MontoCredito.Value, 0);
                 Assert.Equal(15000f, solicitud.MontoCreditoAutorizado);
             }
@@ -260,7 +229,7 @@ INSERT INTO ProspectoDocumento (IDSolicitud, IDDocumento, Nombre, Documento) VAL
             Dialogos.Control<TextEdit>(forma, "txtComentario").Text = "Paso a " + destino;
             Clic(forma, "btnGuardar");
             Esperar(() => forma.IsDisposed);
-            Assert.Equal(destino, Leer(db => db.ProspectoSolicitud.Find(id).Status));
+            Assert.Equal(destino, Datos(db => db.ProspectoSolicitud.Find(id).Status));
         }
 
         [Fact]
@@ -270,7 +239,7 @@ INSERT INTO ProspectoDocumento (IDSolicitud, IDDocumento, Nombre, Documento) VAL
             CambiarStatus(2, "REFERENCIAS");
             CambiarStatus(2, "COORDINADOR");
             CambiarStatus(2, "ARCHIVAR", "18000");
-            Assert.Equal(18000f, Leer(db => db.ProspectoSolicitud.Find(2).MontoCreditoAutorizado));
+            Assert.Equal(18000f, Datos(db => db.ProspectoSolicitud.Find(2).MontoCreditoAutorizado));
 
             var forma = AbrirStatus(2);
             Dialogos.Control<ComboBoxEdit>(forma, "cboStatusDestino").SelectedIndex = 0;
@@ -288,10 +257,10 @@ INSERT INTO ProspectoDocumento (IDSolicitud, IDDocumento, Nombre, Documento) VAL
             Dialogos.Control<TextEdit>(forma, "txtComentario").Text = "Cliente dado de alta";
             Clic(forma, "btnGuardar");
             Esperar(() => forma.IsDisposed);
-            var cerrada = Leer(db => db.ProspectoSolicitud.Find(2));
+            var cerrada = Datos(db => db.ProspectoSolicitud.Find(2));
             Assert.Equal(new object[] { "CERRADO", "C1", true }, new object[] { cerrada.Status, cerrada.NumeroCliente, cerrada.Archivada });
-            Assert.Equal(0, Leer(db => db.ProspectoDocumento.Count(x => x.IDSolicitud == 2)));
-            Assert.Equal(new[] { "DOCUMENTOS", "REFERENCIAS", "COORDINADOR", "ARCHIVAR", "CERRADO" }, Leer(db => db.ProspectoComentario.Where(x => x.IDSolicitud == 2).OrderBy(x => x.ID).Select(x => x.Status).ToList()));
+            Assert.Equal(0, Datos(db => db.ProspectoDocumento.Count(x => x.IDSolicitud == 2)));
+            Assert.Equal(new[] { "DOCUMENTOS", "REFERENCIAS", "COORDINADOR", "ARCHIVAR", "CERRADO" }, Datos(db => db.ProspectoComentario.Where(x => x.IDSolicitud == 2).OrderBy(x => x.ID).Select(x => x.Status).ToList()));
         }
 
         [Fact]
@@ -299,7 +268,7 @@ INSERT INTO ProspectoDocumento (IDSolicitud, IDDocumento, Nombre, Documento) VAL
         {
             // The credit amount decides the next stage after references.
             Assert.Equal(new object[] { "COORDINADOR", "RETENCION" }, Destinos(1));
-            Leer(db => db.Database.ExecuteSqlCommand("UPDATE ProspectoSolicitud SET MontoCredito = 20001 WHERE ID = 1"));
+            Datos(db => db.Database.ExecuteSqlCommand("UPDATE ProspectoSolicitud SET MontoCredito = 20001 WHERE ID = 1"));
             Assert.Equal(new object[] { "ANALISTA", "RETENCION" }, Destinos(1));
 
             // A destination and a comment are required; a coordinator authorises 20000 at most; closing needs the
@@ -321,17 +290,17 @@ INSERT INTO ProspectoDocumento (IDSolicitud, IDDocumento, Nombre, Documento) VAL
                 "El Status COORDINADOR solo puede autorizar un máximo de $20,000 de crédito.",
                 "Debe de registrar un Numero de Cliente para poder cerrar la solicitud.",
                 "Al parecer no se ha descargo el archivo PDF con las imagenes para archivar." }, Dialogos.Mensajes);
-            Assert.Equal(new[] { "COORDINADOR", "ARCHIVAR" }, Leer(db => db.ProspectoSolicitud.Where(x => x.ID == 5 || x.ID == 3).OrderByDescending(x => x.ID).Select(x => x.Status).ToList()));
-            Assert.Equal(0, Leer(db => db.ProspectoComentario.Count()));
+            Assert.Equal(new[] { "COORDINADOR", "ARCHIVAR" }, Datos(db => db.ProspectoSolicitud.Where(x => x.ID == 5 || x.ID == 3).OrderByDescending(x => x.ID).Select(x => x.Status).ToList()));
+            Assert.Equal(0, Datos(db => db.ProspectoComentario.Count()));
             coordinador.Close();
             archivada.Close();
 
             // The application screen refuses a status change with fewer than 3 accepted references.
-            Leer(db => db.Database.ExecuteSqlCommand("UPDATE ProspectoReferenciaComercial SET Status = 'RECHAZADA' WHERE IDSolicitud = 1 AND RazonSocial = 'PROVEEDOR C'"));
-            using (var forma = new ProspectoSolicitud { _registroSeleccionado = Leer(db => db.vProspectos.First(x => x.ID == 1)) })
+            Datos(db => db.Database.ExecuteSqlCommand("UPDATE ProspectoReferenciaComercial SET Status = 'RECHAZADA' WHERE IDSolicitud = 1 AND RazonSocial = 'PROVEEDOR C'"));
+            using (var forma = new ProspectoSolicitud { _registroSeleccionado = Datos(db => db.vProspectos.First(x => x.ID == 1)) })
             {
                 forma.Show();
-                Esperar(() => ((GridView)Dialogos.Control<GridControl>(forma, "gcReferencias").MainView).RowCount == 4);
+                Esperar(() => Vista(forma, "gcReferencias").RowCount == 4);
                 Clic(forma, "btnStatus");
                 Assert.Equal("Deben de existir al menos 3 referencias Aceptadas para poder cambiar de status.", Dialogos.Mensajes.Last());
             }
@@ -345,7 +314,7 @@ INSERT INTO ProspectoDocumento (IDSolicitud, IDDocumento, Nombre, Documento) VAL
                 forma.Show();
                 Dialogos.Control<TextEdit>(forma, "txtComentario").Text = "Llamar al proveedor B";
                 Clic(forma, "btnComentario");
-                var vista = (GridView)Dialogos.Control<GridControl>(forma, "gcComentarios").MainView;
+                var vista = Vista(forma, "gcComentarios");
                 Esperar(() => vista.RowCount == 1);
                 Assert.Equal(new object[] { "Llamar al proveedor B", "REFERENCIAS", "admin" },
                     new[] { "Comentario", "Status", "Usuario" }.Select(c => vista.GetRowCellValue(0, c)));
