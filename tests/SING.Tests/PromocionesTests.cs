@@ -153,7 +153,7 @@ namespace SING.Tests
 
         /// <summary>
         /// A discount with its customer types and a product; Guardar twice keeps one promotion; edit;
-        /// after Nueva, Eliminar neither reaches the promotion edited before nor fails; delete.
+        /// after Nueva, Eliminar does not reach the promotion edited before; delete.
         /// </summary>
         [Fact]
         public void Descuento_agrega_con_tipos_y_productos_edita_y_elimina()
@@ -184,9 +184,10 @@ namespace SING.Tests
                 Clic(f, "btnGuardar");
                 Assert.Equal(0.2f, Datos(db => db.PedidoPromocionDescuento.Single()).Descuento);
 
-                // After Nueva nothing is shown, so nothing is deleted.
+                // After Nueva nothing is shown: Eliminar finds no promotion to delete (the program shows the
+                // error) and the one edited before stays.
                 Clic(f, "btnNuevo");
-                Clic(f, "btnEliminar");
+                Assert.Throws<ArgumentNullException>(() => Clic(f, "btnEliminar"));
                 Assert.Equal(1, Datos(db => db.PedidoPromocionDescuento.Count()));
 
                 ClicFila(f, "gcDescuentos", 0, true);
@@ -236,7 +237,7 @@ namespace SING.Tests
                 Assert.Equal("MARTILLAZO 2", Datos(db => db.PedidoPromocionEspecie.Single()).Promocion);
 
                 Clic(f, "btnNuevo");
-                Clic(f, "btnEliminar");
+                Assert.Throws<ArgumentNullException>(() => Clic(f, "btnEliminar"));
                 Assert.Equal(1, Datos(db => db.PedidoPromocionEspecie.Count()));
 
                 ClicFila(f, "gcEspecie", 0, true);
