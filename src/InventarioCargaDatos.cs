@@ -66,6 +66,8 @@ namespace SING
                                 excelDataSource.SourceOptions = new ExcelSourceOptions(excelWorksheetSettings);
                                 excelDataSource.Fill();
                                 gcLectura.DataSource = excelDataSource;
+                                btnActualizar.Enabled = true;
+                                AplicarFormatoGridLectura();
                             }
                         }
                     }
@@ -81,9 +83,9 @@ namespace SING
                 excelDataSource.SourceOptions = new ExcelSourceOptions(excelWorksheetSettings);
                 excelDataSource.Fill();
                 gcLectura.DataSource = excelDataSource;
+                btnActualizar.Enabled = true;
+                AplicarFormatoGridLectura();
             }
-            btnActualizar.Enabled = true;
-            AplicarFormatoGridLectura();
         }
 
         private void btnActualizar_Click(object sender, EventArgs e)

@@ -7,7 +7,8 @@ namespace SING
     /// <summary>
     /// Documentos de inventario físico (InventarioConfiguracion): documento, almacén, fecha,
     /// observaciones y si está activo. Guardar agrega el documento; si ya existe (2627) lo actualiza.
-    /// Con doble clic en la lista se pasa un documento a los campos para modificarlo.
+    /// Con doble clic en la lista se pasa un documento a los campos para modificarlo; su fecha, como
+    /// su número, no cambia (la fecha se captura solo para un documento nuevo).
     /// </summary>
     public class InventarioConfiguracion : Form
     {
@@ -39,6 +40,7 @@ namespace SING
             Controls.Add(campos);
             Load += (s, e) => Consultar();
             btnGuardar.Click += (s, e) => Guardar();
+            txtNoDocumentoAlmacen.EditValueChanged += (s, e) => dtFecha.ReadOnly = false;
             gvConfiguracion.DoubleClick += (s, e) =>
             {
                 if (!(gvConfiguracion.GetFocusedRow() is EDM.InventarioConfiguracion elegido))
@@ -48,6 +50,7 @@ namespace SING
                 dtFecha.EditValue = elegido.Fecha;
                 txtObservaciones.Text = elegido.Observaciones;
                 chkActivo.Checked = elegido.Activo;
+                dtFecha.ReadOnly = true;
             };
         }
 

@@ -276,7 +276,7 @@ namespace SING
             _documento = await da.ObtenerProspectoDocumento(_idSolicitud, idDocumento);
 
             var ms = new MemoryStream(_documento.Documento);
-            Image Imagen = Image.FromStream(ms);
+            Image Imagen = new Bitmap(Image.FromStream(ms));
 
             int ancho = 0;
             int alto = 0;

@@ -969,7 +969,8 @@ INSERT INTO "MenuOpcion" ("IdOpcion", "IdMenu", "NombreOpcion", "NombreFormulari
  (24, 7, 'Prueba de PDF', 'PdfPrueba', 1),
  (25, 7, 'Roles', 'Roles', 1),
  (26, 7, 'Usuarios', 'Usuarios', 1),
- (27, 3, 'Conteo de inventario', 'InventarioCaptura', 1);
+ (27, 3, 'Conteo de inventario', 'InventarioCaptura', 1),
+ (28, 2, 'Captura de pedido especial', 'PedidoEspecial', 1);
 
 INSERT INTO "MenuConfigAcceso" ("IdAcceso", "IdRol", "IdOpcion") SELECT "IdOpcion", 'ADMIN', "IdOpcion" FROM "MenuOpcion";
 

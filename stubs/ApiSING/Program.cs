@@ -3,9 +3,11 @@
 // Start: dotnet run --project stubs/ApiSING -- --urls http://127.0.0.1:5080 --datos <file.json>
 // Every answer is computed from the JSON data file (one array per kind, records named as the client's
 // DTO fields, typos included: Ciente, Fatura, EnviadoCompetamente). Codes compare without regard to case;
-// dates in the file are ISO (yyyy-MM-dd); path dates are yyyy-MM-dd, matched against FechaRegistro, both ends included.
+// dates in the file are ISO (yyyy-MM-dd), or "@-n" for n days before today ("@n" after it; read when the file is loaded);
+// path dates are yyyy-MM-dd, matched against FechaRegistro, both ends included.
 using System.Collections.Concurrent;
 using System.Globalization;
+using System.Text.RegularExpressions;
 using System.Text.Encodings.Web;
 using System.Text.Json;
 using System.Text.Json.Nodes;
@@ -13,7 +15,8 @@ using System.Text.Json.Nodes;
 var builder = WebApplication.CreateBuilder(args);
 var app = builder.Build();
 var ruta = app.Configuration["datos"] ?? Path.Combine(builder.Environment.ContentRootPath, "datos.json");
-var datos = JsonNode.Parse(File.ReadAllText(ruta), null,
+var texto = Regex.Replace(File.ReadAllText(ruta), "\"@(-?\\d+)\"", m => "\"" + DateTime.Today.AddDays(int.Parse(m.Groups[1].Value)).ToString("yyyy-MM-dd") + "\"");
+var datos = JsonNode.Parse(texto, null,
     new JsonDocumentOptions { CommentHandling = JsonCommentHandling.Skip, AllowTrailingCommas = true })!.AsObject();
 var opciones = new JsonSerializerOptions { PropertyNamingPolicy = null, Encoder = JavaScriptEncoder.UnsafeRelaxedJsonEscaping };
 var tokens = new ConcurrentDictionary<string, DateTime>();

@@ -79,6 +79,8 @@ namespace DevExpress.XtraEditors
 
     public class LabelControl : Label
     {
+        // A label takes the size of its text.
+        public LabelControl() { AutoSize = true; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public bool LineVisible { get; set; }
         protected override void OnCreateControl() { base.OnCreateControl(); Look.Apply(this, Appearance); }

@@ -91,6 +91,9 @@ INSERT INTO DepositoMetodosPagoBanco (CodMetodoPago, ClaveBanco, Banco, Dato1, D
             using (var forma = new InventarioCargaDatos())
             {
                 forma.Show();
+                Dialogos.Archivo(null);
+                Clic(forma, "btnLeerArchivo");
+                Assert.False(Dialogos.Control<SimpleButton>(forma, "btnActualizar").Enabled);
                 Dialogos.Archivo(diario);
                 Clic(forma, "btnLeerArchivo");
                 Assert.Equal(2, Vista(forma, "gcLectura").DataRowCount);
@@ -133,6 +136,7 @@ INSERT INTO DepositoMetodosPagoBanco (CodMetodoPago, ClaveBanco, Banco, Dato1, D
 
                     ClicFila(forma, "gcConfiguracion", Columna(lista, "NoDocumentoAlmacen").IndexOf("INV09"), true);
                     Assert.Equal("Conteo anual", Dialogos.Control<TextEdit>(forma, "txtObservaciones").Text);
+                    Assert.True(Dialogos.Control<DateEdit>(forma, "dtFecha").ReadOnly);
                     Dialogos.Control<TextEdit>(forma, "txtObservaciones").Text = "Cerrado";
                     Dialogos.Control<CheckEdit>(forma, "chkActivo").Checked = false;
                     Clic(forma, "btnGuardar");

@@ -4,7 +4,6 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
-using System.Text.RegularExpressions;
 using System.Threading;
 using System.Threading.Tasks;
 using Xunit;
@@ -12,7 +11,7 @@ using Xunit;
 namespace SING.Tests
 {
     /// <summary>
-    /// Starts the built ApiSING stand-in on a free local port with its own data file ("@-n" = n days ago)
+    /// Starts the built ApiSING stand-in on a free local port with its own data file ("@-n" = n days ago, read by the stand-in)
     /// and points Global.urlBaseApiSING / urlBaseApiInventario at it.
     /// </summary>
     public class ApiSINGFixture : IDisposable
@@ -52,8 +51,7 @@ namespace SING.Tests
         {
             Directory.CreateDirectory(dir);
             string archivo = Path.Combine(dir, "datos.json");
-            datos = Regex.Replace(datos.Replace('\'', '"'), "@(-?\\d+)", m => Dia(int.Parse(m.Groups[1].Value)));
-            File.WriteAllText(archivo, datos);
+            File.WriteAllText(archivo, datos.Replace('\'', '"'));
 
             // tests/SING.Tests/bin/<Configuration>/net48 -> <root>/stubs/ApiSING/bin/<Configuration>/net10.0
             var bin = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\'));

@@ -40,7 +40,7 @@ INSERT INTO MenuConfigAcceso (IdAcceso, IdRol, IdOpcion) VALUES (100, 'VEND', 10
                 {
                     Assert.True(principal.IsMdiContainer);
                     Assert.Equal(7, principal.MainMenuStrip.Items.Count);
-                    Assert.Equal(27, principal.MainMenuStrip.Items.Cast<ToolStripMenuItem>().Sum(m => m.DropDownItems.Count));
+                    Assert.Equal(28, principal.MainMenuStrip.Items.Cast<ToolStripMenuItem>().Sum(m => m.DropDownItems.Count));
                 }
             }
         }

@@ -35,7 +35,7 @@ namespace SING.Tests
             }
             Assert.Equal(new[] { "PromocionesPrecioDirecto", "PromocionesListaPrecios", "PromocionesDescuento", "PromocionesEspecie",
                 "PromocionesEscala", "MultiploVenta", "SuspendidoVenta", "RetencionDirecta", "Pedido", "Pedidos", "PedidosRetenidos",
-                "VentasDetalle", "BackOrder", "Existencias", "Ubicaciones", "InventarioCargaDatos", "Depositos", "InventarioCaptura", "AnomaliasPostVenta",
+                "VentasDetalle", "BackOrder", "PedidoEspecial", "Existencias", "Ubicaciones", "InventarioCargaDatos", "Depositos", "InventarioCaptura", "AnomaliasPostVenta",
                 "ComisionesIncentivoConfiguracion", "ComisionesConsulta", "IncentivoConsulta", "PlanRutaConfiguracion", "ProspectoPrincipal", "PdfPrueba", "Roles", "Usuarios" }, abiertas);
         }
     }

@@ -220,6 +220,35 @@ INSERT INTO PedidoComentario (NumPedido, Comentario, FechaRegistro, Usuario, Sta
             Assert.Equal("R1|revisado|ana", Dato("SELECT Status||'|'||Comentario||'|'||Usuario FROM PedidoComentario ORDER BY Id DESC LIMIT 1"));
         }
 
+        /// <summary>A special order is captured from its Pedidos menu option and waits on the held list's special tab.</summary>
+        [Fact]
+        public void Pedido_especial_se_captura_desde_el_menu_y_queda_en_especiales()
+        {
+            Nueva("");
+            using (var principal = new Principal("ADMIN"))
+            {
+                principal.Show();
+                principal.MainMenuStrip.Items.Cast<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.Cast<ToolStripItem>()).First(i => i.Name == "PedidoEspecial").PerformClick();
+                var f = principal.MdiChildren.Last();
+                Dialogos.AlAbrir<CatalogoClientes>(c => { c.codCliente = "C1"; c.Close(); });
+                Boton(f, "bteCodCliente");
+                Esperar(() => C<TextEdit>(f, "txtCliente").Text != "");
+                Dialogos.AlAbrir<CatalogoProductos>(p => { p.codProducto = "P1"; p.Close(); });
+                Boton(f, "bteCodProducto");
+                C<TextEdit>(f, "txtCantidad").Text = "3";
+                C<TextEdit>(f, "txtPrecio").Text = "95";
+                Clic(f, "btnAgregarPartida");
+                C<TextEdit>(f, "txtComentario").Text = "precio especial";
+                Clic(f, "btnGuardar");
+            }
+            Assert.Equal("M|1|285.0|PRECIO ESPECIAL", Dato("SELECT Status||'|'||PedidoEspecial||'|'||Importe||'|'||(SELECT Comentario FROM PedidoComentario) FROM Pedido"));
+            using (var r = new PedidosRetenidos())
+            {
+                r.Show();
+                Assert.Equal(1, Vista(r, "gcEspeciales").DataRowCount);
+            }
+        }
+
         [Fact]
         public void Retenidos_lista_normales_y_especiales_exporta_y_respeta_el_permiso()
         {

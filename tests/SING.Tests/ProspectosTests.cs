@@ -187,6 +187,20 @@ INSERT INTO ProspectoDocumento (IDSolicitud, IDDocumento, Nombre, Documento) VAL
                 Clic(forma, "btnCambiar");
                 Esperar(() => Dialogos.Mensajes.Contains("Archvio actualizado!!!"));
                 Assert.Equal(File.ReadAllBytes(nueva), Datos(db => db.ProspectoDocumento.First(x => x.IDSolicitud == 1 && x.IDDocumento == 1).Documento));
+
+                // Shown again, the new image is small: it is drawn as it is, and Rotar turns it.
+                var documentos = Dialogos.Control<LookUpEdit>(forma, "lkDocumentos");
+                documentos.EditValue = 6;
+                Esperar(() => imagen.Image.Width == 300);
+                documentos.EditValue = 1;
+                Esperar(() => imagen.Image.Width == 320);
+                using (var pantalla = new Bitmap(imagen.Width, imagen.Height))
+                {
+                    imagen.DrawToBitmap(pantalla, new Rectangle(Point.Empty, imagen.Size));
+                    Assert.Equal(Color.SteelBlue.ToArgb(), pantalla.GetPixel(5, 5).ToArgb());
+                }
+                Clic(forma, "btnRotar");
+                Assert.Equal(new Size(240, 320), imagen.Image.Size);
             }
         }
 

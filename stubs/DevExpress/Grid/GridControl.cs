@@ -76,9 +76,9 @@ namespace DevExpress.XtraGrid
         {
             Size = new Size(400, 200);
             Controls.Add(Grid); Controls.Add(filterBar); Controls.Add(caption); Controls.Add(footer);
-            Grid.ColumnWidthChanged += (s, e) => PlaceFilters();
+            Grid.ColumnWidthChanged += (s, e) => { if (!syncing) PlaceFilters(); };
             Grid.Scroll += (s, e) => PlaceFilters();
-            Grid.SizeChanged += (s, e) => PlaceFilters();
+            Grid.SizeChanged += (s, e) => { FitColumns(); PlaceFilters(); };
             Grid.CellValueNeeded += CellValueNeeded;
             Grid.CellValuePushed += (s, e) => { var v = View; int h = H(e.RowIndex); var c = Col(e.ColumnIndex); if (v != null && c != null && h >= 0) { v.SetCellValue(h, c, e.Value); dirtyRow = h; } };
             Grid.CellFormatting += CellFormatting;
@@ -144,14 +144,14 @@ namespace DevExpress.XtraGrid
                 foreach (var o in v.Columns.Where(o => o != c && o.GroupIndex < 0 && o.SortOrder != ColumnSortOrder.None)) o.SortOrder = ColumnSortOrder.None;
                 c.SortOrder = order;
             };
-            Grid.CellClick += (s, e) => { if (e.RowIndex >= 0) { View?.RaiseClick(); OnClick(EventArgs.Empty); } };
-            Grid.CellDoubleClick += (s, e) =>
+            Grid.CellClick += (s, e) =>
             {
                 if (e.RowIndex < 0) return;
                 int h = H(e.RowIndex);
                 if (h < 0) View?.ToggleGroup(h);
-                View?.RaiseDoubleClick(); OnDoubleClick(EventArgs.Empty);
+                View?.RaiseClick(); OnClick(EventArgs.Empty);
             };
+            Grid.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0) { View?.RaiseDoubleClick(); OnDoubleClick(EventArgs.Empty); } };
             Grid.RowPrePaint += (s, e) =>
             {
                 var v = View; var g = v?.Group(H(e.RowIndex));
@@ -255,6 +255,7 @@ namespace DevExpress.XtraGrid
                     Grid.Columns.Clear();
                     Grid.RowTemplate.Height = Grid.Font.Height + 9 + preview; previewHeight = preview;
                     shown = new List<GridColumn>();
+                    shares.Clear();
                     if (check) { Grid.Columns.Add(new DataGridViewCheckBoxColumn { Width = 28, Frozen = true, ReadOnly = true }); shown.Add(null); }
                     foreach (var c in cols) { Grid.Columns.Add(MakeColumn(c)); shown.Add(c); }
                     filterBar.Controls.Clear();
@@ -273,14 +274,20 @@ namespace DevExpress.XtraGrid
                     var c = shown[i]; if (c == null) continue;
                     var gc = Grid.Columns[i];
                     gc.HeaderText = c.DisplayCaption;
-                    if (!Equals(gc.Tag, c.Width)) { gc.Tag = c.Width; gc.Width = Math.Max(c.Width > 0 ? c.Width : 75, Math.Max(c.MinWidth, 5)); }
+                    if (!Equals(gc.Tag, c.Width)) { gc.Tag = c.Width; gc.Width = shares[gc] = Math.Max(c.Width > 0 ? c.Width : 75, Math.Max(c.MinWidth, 5)); }
                     gc.ReadOnly = !Editable(v, c) && !(gc is DataGridViewButtonColumn);
                     gc.HeaderCell.SortGlyphDirection = c.SortOrder == ColumnSortOrder.Ascending ? SortOrder.Ascending : c.SortOrder == ColumnSortOrder.Descending ? SortOrder.Descending : SortOrder.None;
                 }
                 Grid.MultiSelect = v.OptionsSelection.MultiSelect && !check;
                 int n = Grid.Columns.Count == 0 ? 0 : v.Display.Count;
                 if (Grid.RowCount != n) Grid.RowCount = n;
-                if (v.BestFit && n > 0) { v.BestFit = false; Grid.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.DisplayedCells); }
+                if (v.BestFit && n > 0)
+                {
+                    v.BestFit = false;
+                    Grid.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.DisplayedCells);
+                    foreach (var gc in shares.Keys.ToList()) shares[gc] = gc.Width;
+                }
+                FitColumns();
                 int idx = v.Display.IndexOf(v.FocusedRowHandle), first = check && Grid.Columns.Count > 1 ? 1 : 0;
                 if (idx >= 0 && first < Grid.Columns.Count && (Grid.CurrentCell == null || Grid.CurrentCell.RowIndex != idx))
                     try { Grid.CurrentCell = Grid[first, idx]; } catch (InvalidOperationException) { }
@@ -294,6 +301,19 @@ namespace DevExpress.XtraGrid
             }
             finally { syncing = false; }
             PlaceFilters();
+        }
+
+        // ColumnAutoWidth: the columns share the grid's width in proportion to their widths (best-fit widths after BestFitColumns).
+        readonly Dictionary<DataGridViewColumn, int> shares = new Dictionary<DataGridViewColumn, int>();
+        void FitColumns()
+        {
+            var v = View;
+            if (v == null || !v.OptionsView.ColumnAutoWidth || shares.Count == 0) return;
+            bool scroll = Grid.RowCount * Grid.RowTemplate.Height + Grid.ColumnHeadersHeight > Grid.ClientSize.Height;
+            int free = Grid.ClientSize.Width - (Grid.RowHeadersVisible ? Grid.RowHeadersWidth : 0) - (scroll ? SystemInformation.VerticalScrollBarWidth : 0) - 3
+                - Grid.Columns.Cast<DataGridViewColumn>().Where(gc => !shares.ContainsKey(gc)).Sum(gc => gc.Width);
+            double total = shares.Values.Sum();
+            if (free > 0) foreach (var kv in shares.ToList()) kv.Key.Width = Math.Max(kv.Key.MinimumWidth, (int)(free * kv.Value / total));
         }
 
         void PlaceFilters()

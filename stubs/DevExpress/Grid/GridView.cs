@@ -131,6 +131,8 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class GridOptionsView
     {
         public bool ShowAutoFilterRow { get; set; }
+        // The columns share the grid's width in proportion to their widths (no horizontal scrolling).
+        public bool ColumnAutoWidth { get; set; } = true;
         public bool ShowFooter { get; set; }
         public bool ShowGroupPanel { get; set; } = true;
         public bool ShowPreview { get; set; }
