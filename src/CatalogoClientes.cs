@@ -27,7 +27,7 @@ namespace SING
             gvClientes.OptionsBehavior.Editable = false;
             Controls.Add(gcClientes);
             Controls.Add(txtBuscar);
-            txtBuscar.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) gcClientes.DataSource = api.ObtenerClientesFiltro(txtBuscar.Text.Trim()); };
+            txtBuscar.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) { gcClientes.DataSource = api.ObtenerClientesFiltro(txtBuscar.Text.Trim()); gvClientes.BestFitColumns(); } };
             gvClientes.DoubleClick += (s, e) =>
             {
                 if (!(gvClientes.GetFocusedRow() is ClienteDTO elegido))

@@ -29,7 +29,7 @@ namespace SING
             gvProductos.OptionsBehavior.Editable = false;
             Controls.Add(gcProductos);
             Controls.Add(txtBuscar);
-            txtBuscar.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) gcProductos.DataSource = api.ObtenerProductosFiltro(txtBuscar.Text.Trim()); };
+            txtBuscar.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) { gcProductos.DataSource = api.ObtenerProductosFiltro(txtBuscar.Text.Trim()); gvProductos.BestFitColumns(); } };
             gvProductos.DoubleClick += (s, e) =>
             {
                 if (!(gvProductos.GetFocusedRow() is ProductoDTO elegido))

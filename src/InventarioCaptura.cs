@@ -74,6 +74,7 @@ namespace SING
         private void Consultar()
         {
             gcInventario.DataSource = da.ObtenerInventario((string)lueInventario.EditValue);
+            gvInventario.BestFitColumns();
         }
     }
 }

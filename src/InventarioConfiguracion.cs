@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 
@@ -40,7 +42,7 @@ namespace SING
             Controls.Add(campos);
             Load += (s, e) => Consultar();
             btnGuardar.Click += (s, e) => Guardar();
-            txtNoDocumentoAlmacen.EditValueChanged += (s, e) => dtFecha.ReadOnly = false;
+            txtNoDocumentoAlmacen.EditValueChanged += (s, e) => FechaSoloLectura();
             gvConfiguracion.DoubleClick += (s, e) =>
             {
                 if (!(gvConfiguracion.GetFocusedRow() is EDM.InventarioConfiguracion elegido))
@@ -57,6 +59,13 @@ namespace SING
         private void Consultar()
         {
             gcConfiguracion.DataSource = da.ObtenerInventarioConfiguracion();
+            FechaSoloLectura();
+        }
+
+        // La fecha de un documento ya listado no se guarda al actualizarlo: solo se captura para uno nuevo.
+        private void FechaSoloLectura()
+        {
+            dtFecha.ReadOnly = ((List<EDM.InventarioConfiguracion>)gcConfiguracion.DataSource).Any(x => x.NoDocumentoAlmacen == txtNoDocumentoAlmacen.Text.Trim());
         }
 
         private void Guardar()

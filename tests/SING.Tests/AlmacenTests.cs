@@ -134,6 +134,11 @@ INSERT INTO DepositoMetodosPagoBanco (CodMetodoPago, ClaveBanco, Banco, Dato1, D
                     var lista = Vista(forma, "gcConfiguracion");
                     Assert.Contains("INV09", Columna(lista, "NoDocumentoAlmacen"));
 
+                    // A listed document's date is read-only, whether its number is typed or picked from the list.
+                    Dialogos.Control<TextEdit>(forma, "txtNoDocumentoAlmacen").Text = "INV10";
+                    Assert.False(Dialogos.Control<DateEdit>(forma, "dtFecha").ReadOnly);
+                    Dialogos.Control<TextEdit>(forma, "txtNoDocumentoAlmacen").Text = "INV09";
+                    Assert.True(Dialogos.Control<DateEdit>(forma, "dtFecha").ReadOnly);
                     ClicFila(forma, "gcConfiguracion", Columna(lista, "NoDocumentoAlmacen").IndexOf("INV09"), true);
                     Assert.Equal("Conteo anual", Dialogos.Control<TextEdit>(forma, "txtObservaciones").Text);
                     Assert.True(Dialogos.Control<DateEdit>(forma, "dtFecha").ReadOnly);

@@ -78,6 +78,7 @@ namespace DevExpress.XtraGrid
             Controls.Add(Grid); Controls.Add(filterBar); Controls.Add(caption); Controls.Add(footer);
             Grid.ColumnWidthChanged += (s, e) => { if (!syncing) PlaceFilters(); };
             Grid.Scroll += (s, e) => PlaceFilters();
+            Grid.VisibleChanged += (s, e) => PlaceFilters();
             Grid.SizeChanged += (s, e) => { FitColumns(); PlaceFilters(); };
             Grid.CellValueNeeded += CellValueNeeded;
             Grid.CellValuePushed += (s, e) => { var v = View; int h = H(e.RowIndex); var c = Col(e.ColumnIndex); if (v != null && c != null && h >= 0) { v.SetCellValue(h, c, e.Value); dirtyRow = h; } };
@@ -170,8 +171,11 @@ namespace DevExpress.XtraGrid
                 {
                     var r = Grid.GetColumnDisplayRectangle(shown.IndexOf(x.ShowInGroupColumnFooter), false);
                     if (r.Width <= 0) continue;
-                    if (r.X > x0 + 60) x1 = Math.Min(x1, r.X);
-                    TextRenderer.DrawText(e.Graphics, v.SummaryText(x, g.Start, g.End, x.ShowInGroupColumnFooter), Grid.Font, new Rectangle(r.X, b.Top, r.Width - 2, b.Height), fore, tf | TextFormatFlags.Right);
+                    // Right-aligned to its column, widened to the left when longer: Mono clips a text at its start otherwise.
+                    var sum = v.SummaryText(x, g.Start, g.End, x.ShowInGroupColumnFooter);
+                    int w = Math.Max(r.Width - 2, TextRenderer.MeasureText(sum, Grid.Font).Width);
+                    if (r.Right - 2 - w > x0 + 60) x1 = Math.Min(x1, r.Right - 2 - w);
+                    TextRenderer.DrawText(e.Graphics, sum, Grid.Font, new Rectangle(r.Right - 2 - w, b.Top, w, b.Height), fore, tf | TextFormatFlags.Right);
                 }
                 TextRenderer.DrawText(e.Graphics, text, bold ?? (bold = new Font(Grid.Font, FontStyle.Bold)), new Rectangle(x0, b.Top, Math.Max(0, x1 - x0), b.Height), fore, tf);
                 e.Handled = true;
@@ -255,7 +259,7 @@ namespace DevExpress.XtraGrid
                     Grid.Columns.Clear();
                     Grid.RowTemplate.Height = Grid.Font.Height + 9 + preview; previewHeight = preview;
                     shown = new List<GridColumn>();
-                    shares.Clear();
+                    shares.Clear(); fitted = false;
                     if (check) { Grid.Columns.Add(new DataGridViewCheckBoxColumn { Width = 28, Frozen = true, ReadOnly = true }); shown.Add(null); }
                     foreach (var c in cols) { Grid.Columns.Add(MakeColumn(c)); shown.Add(c); }
                     filterBar.Controls.Clear();
@@ -274,17 +278,25 @@ namespace DevExpress.XtraGrid
                     var c = shown[i]; if (c == null) continue;
                     var gc = Grid.Columns[i];
                     gc.HeaderText = c.DisplayCaption;
-                    if (!Equals(gc.Tag, c.Width)) { gc.Tag = c.Width; gc.Width = shares[gc] = Math.Max(c.Width > 0 ? c.Width : 75, Math.Max(c.MinWidth, 5)); }
+                    if (!Equals(gc.Tag, c.Width)) { gc.Tag = c.Width; gc.MinimumWidth = Math.Max(c.MinWidth, 2); gc.Width = shares[gc] = Math.Max(c.Width > 0 ? c.Width : 75, Math.Max(c.MinWidth, 5)); }
                     gc.ReadOnly = !Editable(v, c) && !(gc is DataGridViewButtonColumn);
                     gc.HeaderCell.SortGlyphDirection = c.SortOrder == ColumnSortOrder.Ascending ? SortOrder.Ascending : c.SortOrder == ColumnSortOrder.Descending ? SortOrder.Descending : SortOrder.None;
                 }
                 Grid.MultiSelect = v.OptionsSelection.MultiSelect && !check;
                 int n = Grid.Columns.Count == 0 ? 0 : v.Display.Count;
                 if (Grid.RowCount != n) Grid.RowCount = n;
-                if (v.BestFit && n > 0)
+                if (v.BestFit > 0 && n > 0)
                 {
-                    v.BestFit = false;
-                    Grid.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.DisplayedCells);
+                    for (int i = 0; i < shown.Count; i++)
+                    {
+                        var c = shown[i];
+                        if (c == null || c.WidthStamp > v.BestFit) continue;
+                        Grid.AutoResizeColumn(i, DataGridViewAutoSizeColumnMode.DisplayedCells);
+                        // Rows inside closed groups are measured too.
+                        if (Grid.Columns[i] is DataGridViewTextBoxColumn gc)
+                            gc.Width = Math.Max(gc.Width, v.Rows.Select(r => TextRenderer.MeasureText(c.Text(v.CellValue(r, c)), c.AppearanceCell.Font ?? Grid.Font).Width + 8).DefaultIfEmpty(0).Max());
+                    }
+                    v.BestFit = 0; fitted = true;
                     foreach (var gc in shares.Keys.ToList()) shares[gc] = gc.Width;
                 }
                 FitColumns();
@@ -303,8 +315,10 @@ namespace DevExpress.XtraGrid
             PlaceFilters();
         }
 
-        // ColumnAutoWidth: the columns share the grid's width in proportion to their widths (best-fit widths after BestFitColumns).
+        // ColumnAutoWidth: the columns share the grid's width in proportion to their widths, none below its MinWidth. After
+        // BestFitColumns they are only widened from their fitted widths: when these don't fit, the grid scrolls.
         readonly Dictionary<DataGridViewColumn, int> shares = new Dictionary<DataGridViewColumn, int>();
+        bool fitted;
         void FitColumns()
         {
             var v = View;
@@ -313,7 +327,7 @@ namespace DevExpress.XtraGrid
             int free = Grid.ClientSize.Width - (Grid.RowHeadersVisible ? Grid.RowHeadersWidth : 0) - (scroll ? SystemInformation.VerticalScrollBarWidth : 0) - 3
                 - Grid.Columns.Cast<DataGridViewColumn>().Where(gc => !shares.ContainsKey(gc)).Sum(gc => gc.Width);
             double total = shares.Values.Sum();
-            if (free > 0) foreach (var kv in shares.ToList()) kv.Key.Width = Math.Max(kv.Key.MinimumWidth, (int)(free * kv.Value / total));
+            if (free > 0) foreach (var kv in shares.ToList()) kv.Key.Width = fitted && free < total ? kv.Value : Math.Max(kv.Key.MinimumWidth, (int)(free * kv.Value / total));
         }
 
         void PlaceFilters()

@@ -58,8 +58,10 @@ namespace DevExpress.XtraGrid.Columns
         public string FieldName { get; set; } = "";
         public string Caption { get => caption; set { caption = value ?? ""; Changed(); } }
         public string AccessibleDescription { get; set; }
-        public int Width { get; set; } = 75;
-        public int MinWidth { get; set; }
+        int width = 75;
+        public int Width { get => width; set { width = value; WidthStamp = ++GridView.Counter; } }
+        internal int WidthStamp;
+        public int MinWidth { get; set; } = 20;
         public bool Visible
         {
             get => visibleIndex >= 0;
@@ -228,8 +230,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         public void ClearSorting() { foreach (var c in Columns) c.SortOrder = ColumnSortOrder.None; }
         public void ClearSelection() { Selected.Clear(); LayoutChanged(); }
         public void RefreshData() => SetSource(source, true);
-        public void BestFitColumns() { BestFit = true; LayoutChanged(); }
-        internal bool BestFit;
+        // Columns whose Width is set after this call keep that width instead of the best fit.
+        public void BestFitColumns() { BestFit = ++Counter; LayoutChanged(); }
+        internal int BestFit;
 
         public int RowCount => Display.Count;
         public int DataRowCount => Rows.Count;
