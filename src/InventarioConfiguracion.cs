@@ -52,7 +52,6 @@ namespace SING
                 dtFecha.EditValue = elegido.Fecha;
                 txtObservaciones.Text = elegido.Observaciones;
                 chkActivo.Checked = elegido.Activo;
-                dtFecha.ReadOnly = true;
             };
         }
 
