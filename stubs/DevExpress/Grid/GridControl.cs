@@ -290,7 +290,9 @@ namespace DevExpress.XtraGrid
                     for (int i = 0; i < shown.Count; i++)
                     {
                         var c = shown[i];
-                        if (c == null || c.WidthStamp > v.BestFit) continue;
+                        if (c == null) continue;
+                        // A width the code set after BestFitColumns is shown as set, whatever an earlier empty bind made of it.
+                        if (c.WidthStamp > v.BestFit) { Grid.Columns[i].Width = Math.Max(c.Width, Grid.Columns[i].MinimumWidth); continue; }
                         Grid.AutoResizeColumn(i, DataGridViewAutoSizeColumnMode.DisplayedCells);
                         // Rows inside closed groups are measured too.
                         if (Grid.Columns[i] is DataGridViewTextBoxColumn gc)
