@@ -1530,6 +1530,7 @@ namespace SING
                     // The row is saved here. Any exception from this save goes straight to the
                     // caller.
                     db.SaveChanges();
+                    return 1;
                
             }
 
@@ -2202,7 +2203,7 @@ namespace SING
                 }
                 catch (Exception ex)
                 {
-                    SqlException sqlExp = ex.InnerException.InnerException as SqlException;
+                    SqlException sqlExp = (ex.InnerException as SqlException) ?? (ex.InnerException?.InnerException as SqlException);
                     Codigo = sqlExp.Number.ToString();
                     Mensaje = sqlExp.Message;
                     return -1;
@@ -2689,11 +2690,11 @@ namespace SING
             catch (Exception ex)
             {
                 // Verificar si la excepcion trae detalle del error
-                SqlException sqlExp = ex.InnerException.InnerException as SqlException;
+                SqlException sqlExp = ex.InnerException?.InnerException as SqlException;
 
                 // Establecer mensaje personalizado
-                Codigo = sqlExp.Number.ToString();
-                Mensaje = sqlExp.Message;
+                Codigo = sqlExp?.Number.ToString();
+                Mensaje = sqlExp?.Message ?? ex.Message;
 
                 return -1;
             }
@@ -2720,11 +2721,11 @@ namespace SING
                 catch (Exception ex)
                 {
                     // Verificar si la excepcion trae detalle del error
-                    SqlException sqlExp = ex.InnerException.InnerException as SqlException;
+                    SqlException sqlExp = ex.InnerException?.InnerException as SqlException;
 
                     // Establecer mensaje personalizado
-                    Codigo = sqlExp.Number.ToString();
-                    Mensaje = sqlExp.Message;
+                    Codigo = sqlExp?.Number.ToString();
+                    Mensaje = sqlExp?.Message ?? ex.Message;
 
                     return -1;
                 }
@@ -2752,7 +2753,7 @@ namespace SING
                 }
                 catch (Exception ex)
                 {                    
-                    SqlException sqlExp = ex.InnerException.InnerException as SqlException;
+                    SqlException sqlExp = (ex.InnerException as SqlException) ?? (ex.InnerException?.InnerException as SqlException);
                     Codigo = sqlExp.Number.ToString();
                     Mensaje = sqlExp.Message;                    
                     return -1;
@@ -2778,7 +2779,7 @@ namespace SING
                 }
                 catch (Exception ex)
                 {
-                    SqlException sqlExp = ex.InnerException.InnerException as SqlException;
+                    SqlException sqlExp = (ex.InnerException as SqlException) ?? (ex.InnerException?.InnerException as SqlException);
                     Codigo = sqlExp.Number.ToString();
                     Mensaje = sqlExp.Message;
                     return -1;
@@ -2892,7 +2893,7 @@ namespace SING
                 }
                 catch (Exception ex)
                 {
-                    SqlException sqlExp = ex.InnerException.InnerException as SqlException;
+                    SqlException sqlExp = (ex.InnerException as SqlException) ?? (ex.InnerException?.InnerException as SqlException);
                     Codigo = sqlExp.Number.ToString();
                     Mensaje = sqlExp.Message;
                     return null;
@@ -2914,7 +2915,7 @@ namespace SING
                 }
                 catch (Exception ex)
                 {
-                    SqlException sqlExp = ex.InnerException.InnerException as SqlException;
+                    SqlException sqlExp = (ex.InnerException as SqlException) ?? (ex.InnerException?.InnerException as SqlException);
                     Codigo = sqlExp.Number.ToString();
                     Mensaje = sqlExp.Message;
                     return null;
@@ -2937,7 +2938,7 @@ namespace SING
                 }
                 catch (Exception ex)
                 {
-                    SqlException sqlExp = ex.InnerException.InnerException as SqlException;
+                    SqlException sqlExp = (ex.InnerException as SqlException) ?? (ex.InnerException?.InnerException as SqlException);
                     Codigo = sqlExp.Number.ToString();
                     Mensaje = sqlExp.Message;
                     return null;
@@ -2959,7 +2960,7 @@ namespace SING
                 }
                 catch (Exception ex)
                 {
-                    SqlException sqlExp = ex.InnerException.InnerException as SqlException;
+                    SqlException sqlExp = (ex.InnerException as SqlException) ?? (ex.InnerException?.InnerException as SqlException);
                     Codigo = sqlExp.Number.ToString();
                     Mensaje = sqlExp.Message;
                     return null;
@@ -2981,7 +2982,7 @@ namespace SING
                 }
                 catch (Exception ex)
                 {
-                    SqlException sqlExp = ex.InnerException.InnerException as SqlException;
+                    SqlException sqlExp = (ex.InnerException as SqlException) ?? (ex.InnerException?.InnerException as SqlException);
                     Codigo = sqlExp.Number.ToString();
                     Mensaje = sqlExp.Message;
                     return null;
@@ -3003,7 +3004,7 @@ namespace SING
                 }
                 catch (Exception ex)
                 {
-                    SqlException sqlExp = ex.InnerException.InnerException as SqlException;
+                    SqlException sqlExp = (ex.InnerException as SqlException) ?? (ex.InnerException?.InnerException as SqlException);
                     Codigo = sqlExp.Number.ToString();
                     Mensaje = sqlExp.Message;
                     return null;
@@ -3030,7 +3031,7 @@ namespace SING
                 }
                 catch (Exception ex)
                 {
-                    SqlException sqlExp = ex.InnerException.InnerException as SqlException;
+                    SqlException sqlExp = (ex.InnerException as SqlException) ?? (ex.InnerException?.InnerException as SqlException);
                     Codigo = sqlExp.Number.ToString();
                     Mensaje = sqlExp.Message;
                     return null;
@@ -3052,7 +3053,7 @@ namespace SING
                 }
                 catch (Exception ex)
                 {
-                    SqlException sqlExp = ex.InnerException.InnerException as SqlException;
+                    SqlException sqlExp = (ex.InnerException as SqlException) ?? (ex.InnerException?.InnerException as SqlException);
                     Codigo = sqlExp.Number.ToString();
                     Mensaje = sqlExp.Message;
                     return null;
@@ -3074,7 +3075,7 @@ namespace SING
                 }
                 catch (Exception ex)
                 {
-                    SqlException sqlExp = ex.InnerException.InnerException as SqlException;
+                    SqlException sqlExp = (ex.InnerException as SqlException) ?? (ex.InnerException?.InnerException as SqlException);
                     Codigo = sqlExp.Number.ToString();
                     Mensaje = sqlExp.Message;
                     return null;
@@ -3096,7 +3097,7 @@ namespace SING
                 }
                 catch (Exception ex)
                 {
-                    SqlException sqlExp = ex.InnerException.InnerException as SqlException;
+                    SqlException sqlExp = (ex.InnerException as SqlException) ?? (ex.InnerException?.InnerException as SqlException);
                     Codigo = sqlExp.Number.ToString();
                     Mensaje = sqlExp.Message;
                     return null;
@@ -3118,7 +3119,7 @@ namespace SING
                 }
                 catch (Exception ex)
                 {
-                    SqlException sqlExp = ex.InnerException.InnerException as SqlException;
+                    SqlException sqlExp = (ex.InnerException as SqlException) ?? (ex.InnerException?.InnerException as SqlException);
                     Codigo = sqlExp.Number.ToString();
                     Mensaje = sqlExp.Message;
                     return null;
