@@ -445,7 +445,7 @@ namespace SING
             this.txtContactoTelefono.Properties.BeepOnError = false;
             this.txtContactoTelefono.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Simple;
             this.txtContactoTelefono.Properties.MaskSettings.Set("MaskManagerType", typeof(DevExpress.Data.Mask.NumericMaskManager));
-            this.txtContactoTelefono.Properties.MaskSettings.Set("mask", "#####0");
+            this.txtContactoTelefono.Properties.MaskSettings.Set("mask", "#########0");
             this.txtContactoTelefono.Properties.MaxLength = 15;
             this.txtContactoTelefono.Size = new System.Drawing.Size(100, 20);
             this.txtContactoTelefono.TabIndex = 19;
