@@ -112,6 +112,7 @@ namespace SING
             // Read before validation so the checks below know which extra fields the target status
             // needs.
             _statusDestino = cboStatusDestino.SelectedText;
+            float importeNC;
 
             if (string.IsNullOrEmpty(cboStatusDestino.Text))
             {
@@ -151,6 +152,13 @@ namespace SING
             else if (_statusDestino == "CERRADO" && string.IsNullOrEmpty(txtImporteNC.Text))
             {
                 MessageBox.Show("Debe de registrar el importe sin IVA dela Nota de Crédtio relacionada",
+                    "Información", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+
+                txtImporteNC.Focus();
+            }
+            else if (_statusDestino == "CERRADO" && !float.TryParse(txtImporteNC.Text, out importeNC))
+            {
+                MessageBox.Show("El importe de la Nota de Crédito no es válido",
                     "Información", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
                 txtImporteNC.Focus();
