@@ -294,8 +294,11 @@ namespace SING
         private void gvAnomaliasPostVta_DoubleClick(object sender, EventArgs e)
         {
             // dynamic lets Tipo be read without a cast. If there is no focused data row, GetRow
-            // returns null and reading Tipo throws.
+            // returns null and nothing is opened.
             dynamic anomalia = gvAnomaliasPostVta.GetRow(gvAnomaliasPostVta.FocusedRowHandle);
+
+            if (anomalia == null)
+                return;
 
             if (anomalia.Tipo == "SERVCLIENTE")
             {
@@ -714,14 +717,16 @@ namespace SING
 
         /// <summary>
         /// This handler is bound to the GridControl's DoubleClick, not the view's, so it fires
-        /// anywhere on the control. With no focused data row, the null row is passed to the editor
-        /// as it is.
+        /// anywhere on the control. With no focused data row, nothing is opened.
         /// </summary>
         private void gcServCliente_DoubleClick(object sender, EventArgs e)
         {
             // The row goes across as object and Tipo is not checked, because this grid only ever
             // holds SERVCLIENTE rows.
             var anomalia = gvServCliente.GetRow(gvServCliente.FocusedRowHandle);
+
+            if (anomalia == null)
+                return;
 
             AnomaliasServCte frmSrvCte = new AnomaliasServCte();
 
