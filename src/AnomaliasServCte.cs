@@ -2,6 +2,7 @@ using DevExpress.XtraEditors.Controls;
 using SING.DTO;
 using SING.EDM;
 using System;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace SING
@@ -324,8 +325,11 @@ namespace SING
         private void txtImporteReclamado_ParseEditValue(object sender, ConvertEditValueEventArgs e)
         {
             // Converting here keeps EditValue numeric rather than text, so the save can read it
-            // directly as a float.
-            e.Value = Convert.ToSingle(e.Value);
+            // directly as a float. Text that is not an amount leaves it null, which the save stores
+            // as 0.
+            float importe;
+            e.Value = float.TryParse(Convert.ToString(e.Value), NumberStyles.Currency, CultureInfo.CurrentCulture, out importe) ? (object)importe : null;
+            e.Handled = true;
         }
     }
 }
