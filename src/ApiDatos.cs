@@ -584,14 +584,14 @@ namespace SING
         }
 
         /// <summary>
-        /// The filter text becomes a path segment without encoding, so spaces and slashes reach the
-        /// URL as typed.
+        /// The filter text is escaped and sent as a single path segment, so spaces and slashes
+        /// stay part of the search text.
         /// </summary>
         public List<ProductoDTO> ObtenerProductosFiltro(string filtro)
         {
             // Inicialización de variables para la solicitud
             const string Endpoint = "/bc/productos/filtro/";
-            string endPoint = Endpoint + filtro;
+            string endPoint = Endpoint + Uri.EscapeDataString(filtro);
             string apiUrl = Global.urlBaseApiSING + endPoint;
 
             // Solicitud de conexión a la Api REST de Business
@@ -603,13 +603,13 @@ namespace SING
         }
 
         /// <summary>
-        /// The customer search value is passed the same way, as an unencoded path segment.
+        /// The customer search value is passed the same way, as one escaped path segment.
         /// </summary>
         public List<ClienteDTO> ObtenerClientesFiltro(string valor)
         {
             // Inicialización de variables para la solicitud
             const string Endpoint = "/bc/clientes/filtro/";
-            string endPoint = Endpoint + valor;
+            string endPoint = Endpoint + Uri.EscapeDataString(valor);
             string apiUrl = Global.urlBaseApiSING + endPoint;
             
             // Solicitud de conexión a la Api REST de Business

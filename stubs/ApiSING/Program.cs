@@ -31,7 +31,8 @@ string? S(JsonObject o, string c) => o[c] is JsonValue v ? (v.TryGetValue<string
 double N(JsonObject o, string c) => o[c] is JsonValue v && v.TryGetValue<double>(out var d) ? d : 0;
 bool B(JsonObject o, string c) => o[c] is JsonValue v && v.TryGetValue<bool>(out var b) && b;
 bool Es(JsonObject o, string c, string? valor) => string.Equals(S(o, c), valor, StringComparison.OrdinalIgnoreCase);
-bool Tiene(JsonObject o, string c, string texto) => S(o, c)?.Contains(texto, StringComparison.OrdinalIgnoreCase) == true;
+// The search text comes as one escaped path segment, in which ASP.NET leaves %2F as it is.
+bool Tiene(JsonObject o, string c, string texto) => S(o, c)?.Contains(Uri.UnescapeDataString(texto), StringComparison.OrdinalIgnoreCase) == true;
 DateTime F(JsonObject o, string c) =>
     DateTime.TryParse(S(o, c), CultureInfo.InvariantCulture, DateTimeStyles.None, out var f) ? f.Date : DateTime.MinValue;
 bool Fecha(string s, out DateTime f) =>
