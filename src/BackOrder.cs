@@ -138,6 +138,11 @@ namespace SING
             }
             _ordenes = new List<OrdenVentaDTO>();
             _ordenes = await api.ObtenerOrdenesVenta();
+            if (_ordenes == null)
+            {
+                MessageBox.Show("Ocurrió un error al tratar de obtener información directamente desde BC365, intentar un poco mas tarde.");
+                return;
+            }
 
             string ultimoCodProducto = "";
             string ultimoProducto = "";
@@ -212,8 +217,8 @@ namespace SING
                 importeFacturable = cantFacturable * precioUnitario;
                 importeBO = cantidadBO * precioUnitario;
 
-                // Every line's NoDocumento must have an order in _ordenes. Otherwise orden is null
-                // and reading CodCliente below throws.
+                // A line whose NoDocumento has no order in _ordenes gets null client and seller
+                // fields.
                 OrdenVentaDTO orden = _ordenes.Where(x => x.NoDocumento == pedidoVenta).FirstOrDefault();
 
                 PartidaBO partidaBO = new PartidaBO
@@ -237,9 +242,9 @@ namespace SING
                     ImporteFacturable = importeFacturable,
                     EsSurtible = esSurtible,
                     PctBackOrder = Convert.ToSingle(pctBackOrder),
-                    CodCliente = orden.CodCliente,
-                    Cliente = orden.Cliente,
-                    CodVendedor = orden.CodVendedor,
+                    CodCliente = orden?.CodCliente,
+                    Cliente = orden?.Cliente,
+                    CodVendedor = orden?.CodVendedor,
                 };
                 partidasBO.Add(partidaBO);
             }
