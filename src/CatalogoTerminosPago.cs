@@ -50,6 +50,7 @@ namespace SING
         {
             // The values are read by field name from the bound items, so these names must match
             // the properties of what ObtenerTerminosPago returns.
+            if (!gvTerminosPago.IsDataRow (gvTerminosPago.FocusedRowHandle)) return;
             _idTerminoPago = gvTerminosPago.GetRowCellValue (gvTerminosPago.FocusedRowHandle, "Id").ToString ();
             _codTerminoPago = gvTerminosPago.GetRowCellValue (gvTerminosPago.FocusedRowHandle, "CodTerminoPago").ToString ();
             _terminoPago = gvTerminosPago.GetRowCellValue (gvTerminosPago.FocusedRowHandle, "TerminoPago").ToString ();
