@@ -40,6 +40,8 @@ namespace SING
         private void gvVendedores_DoubleClick(object sender, System.EventArgs e)
         {
             // "Codigo" and "Nombre" must match property names of the returned rows.
+            if (!gvVendedores.IsDataRow(gvVendedores.FocusedRowHandle))
+                return;
             _codVendedor = gvVendedores.GetRowCellValue(gvVendedores.FocusedRowHandle, "Codigo").ToString();
             _vendedor = gvVendedores.GetRowCellValue(gvVendedores.FocusedRowHandle, "Nombre").ToString();            
             Close();
