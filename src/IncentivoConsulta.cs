@@ -293,6 +293,8 @@ namespace SING
             // The row is read as dynamic, so the Documento member is resolved at run time from
             // whatever row type the document query returns.
             dynamic documento = gvIncentivo.GetRow(gvIncentivo.FocusedRowHandle);
+            if (documento == null)
+                return;
             gcIncentivoDetalle.DataSource = da.ObtenerIncentivoDocumentoDetalle(documento.Documento);
             // Enabled here and selected right away, so the detail tab opens already showing the
             // chosen document.
