@@ -31,6 +31,8 @@ namespace SING
         void AplicarFormatoGridLectura()
         {
             gvLectura.OptionsView.ShowFooter = true;
+            if (gvLectura.Columns.Count == 0)
+                return;
             // The footer count on the first column gives the number of rows read.
             gvLectura.Columns[0].SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Count;
             gvLectura.Columns[0].SummaryItem.DisplayFormat = "{0:N0}";
@@ -57,7 +59,7 @@ namespace SING
                         string nombreHoja = workbookTables.FirstOrDefault()?.Name;
                         if (!string.IsNullOrWhiteSpace(nombreHoja))
                         {
-                            using (var excelDataSource = new ExcelDataSource())
+                            var excelDataSource = new ExcelDataSource();
                             {
                                 // Only cells A3 to N5000 are read, so data starts on row 3 with
                                 // headers on row 3, and rows past 5000 are dropped.
@@ -107,10 +109,10 @@ namespace SING
                 {
                     i1 = new SING.EDM.Inventario()
                     {
-                        CodAlmacen = gvLectura.GetRowCellValue(i, "Cód. almacén").ToString().Trim(),
-                        NoLinea = gvLectura.GetRowCellValue(i, "Nº línea").ToString().Trim(),
-                        Producto = gvLectura.GetRowCellValue(i, "Descripción").ToString().Trim(),
-                        CodProducto = gvLectura.GetRowCellValue(i, "Nº producto").ToString().Trim()
+                        CodAlmacen = Convert.ToString(gvLectura.GetRowCellValue(i, "Cód. almacén")).Trim(),
+                        NoLinea = Convert.ToString(gvLectura.GetRowCellValue(i, "Nº línea")).Trim(),
+                        Producto = Convert.ToString(gvLectura.GetRowCellValue(i, "Descripción")).Trim(),
+                        CodProducto = Convert.ToString(gvLectura.GetRowCellValue(i, "Nº producto")).Trim()
                     };
                     // When the cell value comes back null, ToString throws and the catch stores an
                     // empty zone instead of stopping the whole load.
@@ -122,7 +124,7 @@ namespace SING
                     {
                         i1.CodZona = "";
                     }
-                    i1.CodUbicacion = gvLectura.GetRowCellValue(i, "Cód. ubicación").ToString().Trim();
+                    i1.CodUbicacion = Convert.ToString(gvLectura.GetRowCellValue(i, "Cód. ubicación")).Trim();
                     try
                     {
                         // Exports may carry either "Nº documento almacén" or "Nº documento"; if
@@ -135,7 +137,7 @@ namespace SING
                         i1.NoDocumentoAlmacen = gvLectura.GetRowCellValue(i, "Nº documento").ToString().Trim();
                     }
                     i1.CantidadSistema = Convert.ToSingle(gvLectura.GetRowCellValue(i, "Stock calculado"));
-                    i1.CodUnidadMedida = gvLectura.GetRowCellValue(i, "Cód. unidad medida").ToString().Trim();
+                    i1.CodUnidadMedida = Convert.ToString(gvLectura.GetRowCellValue(i, "Cód. unidad medida")).Trim();
                     try
                     {
                         i1.NumLote = gvLectura.GetRowCellValue(i, "Nº lote").ToString().Trim();

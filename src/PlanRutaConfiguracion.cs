@@ -357,7 +357,7 @@ namespace SING
                         // the grid unchanged.
                         if (!string.IsNullOrWhiteSpace(firstSheetName))
                         {
-                            using (ExcelDataSource eds = new ExcelDataSource())
+                            ExcelDataSource eds = new ExcelDataSource();
                             {
                                 // Reads only columns A to P and rows 1 to 5000; anything past row
                                 // 5000 is ignored.

@@ -27,7 +27,6 @@ namespace DevExpress.DataAccess.Excel
     }
 
     // The first row of the range gives the field names; empty rows are skipped and empty cells read as null.
-    // The rows stay available after Dispose, as the forms bind the source inside a using block.
     public class ExcelDataSource : Component, IListSource
     {
         DataTable table = new DataTable();
