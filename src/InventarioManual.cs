@@ -17,6 +17,8 @@ namespace SING
         public string _producto = "";
         public string _codUnidadMedida = "";
         public float _costo = 0;
+        private string _codProductoValido = "";
+        private string _codUbicacionValida = "";
 
         public InventarioManual()
         {
@@ -39,6 +41,7 @@ namespace SING
             else
             {
                 bteCodProducto.Text = Producto.CodProducto;
+                _codProductoValido = bteCodProducto.Text.Trim();
                 txtProducto.Text = Producto.Producto;                
                 txtCodUnidadMedida.Text = Producto.UnidadMedidaVenta;
                 _costo = Global.VerificaCostoUnitario((float)Producto.CostoUnitario);
@@ -65,6 +68,7 @@ namespace SING
             {
                 bteCodUbicacion.Text = Ubicaciones[0].CodUbicacion;                
                 txtCodZona.Text = Ubicaciones[0].CodZona;                
+                _codUbicacionValida = bteCodUbicacion.Text.Trim();
                 bteCodProducto.Enabled = true;
                 bteCodProducto.Focus();
                 return true;
@@ -122,14 +126,14 @@ namespace SING
         /// </summary>
         private void Guardar()
         {
-            if (string.IsNullOrEmpty(bteCodUbicacion.Text))
+            if (string.IsNullOrEmpty(bteCodUbicacion.Text) || bteCodUbicacion.Text.Trim() != _codUbicacionValida)
             {
                 MessageBox.Show("Debe seleccionar una ubicación válida");
                 bteCodUbicacion.Focus();
                 return;
             }            
 
-            if (string.IsNullOrEmpty(bteCodProducto.Text))
+            if (string.IsNullOrEmpty(bteCodProducto.Text) || bteCodProducto.Text.Trim() != _codProductoValido)
             {
                 MessageBox.Show("Debe seleccionar un producto válido");
                 bteCodProducto.Focus();
@@ -143,9 +147,15 @@ namespace SING
                 return;
             }
 
-            // Convert.ToSingle throws FormatException when the text is not a number in the current
-            // culture. Nothing here catches it.
-            float cantidad = Convert.ToSingle(txtCantidad.Text.Trim());
+            // The text must be a number in the current culture; otherwise the user is asked to
+            // capture it again.
+            float cantidad;
+            if (!float.TryParse(txtCantidad.Text.Trim(), out cantidad))
+            {
+                MessageBox.Show("Debe capturar un valor en cantidad");
+                txtCantidad.Focus();
+                return;
+            }
 
             if (cantidad <= 0)
             {
