@@ -125,8 +125,8 @@ namespace SING
 
         private void btnGuardar_Click(object sender, EventArgs e)
         {
-            // Only the code is required. The product name and unit are saved as they stand in the
-            // read-only fields.
+            // Only the code is required. The code is looked up again so the product name and unit
+            // saved match it.
             if (string.IsNullOrEmpty(bteCodProducto.Text))
             {
                 MessageBox.Show("Favor de capturar una código a registrar. ", "Información", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -135,6 +135,8 @@ namespace SING
             }
             else
             {
+                if (!BuscarProducto(bteCodProducto.Text)) return;
+
                 PedidoMultiploVenta multiplo = new PedidoMultiploVenta
                 {
                     CodProducto = bteCodProducto.Text,
