@@ -128,9 +128,9 @@ namespace SING
         
         void PdfPrueba1()
         {
-            // Any exception in the body is caught and discarded. A missing resource file, a
-            // missing output folder or an output file held open elsewhere ends the method with no
-            // message and no file opened.
+            // Any exception in the body is caught and its message is shown to the user. A missing
+            // resource file, a missing output folder or an output file held open elsewhere ends the
+            // method with that message and no file opened.
             try
             {
                 List<OrdersPrueba> ordersList = new List<OrdersPrueba>();
@@ -275,7 +275,7 @@ namespace SING
                 System.Diagnostics.Process.Start(dest);
                 
             }
-            catch (Exception) { }            
+            catch (Exception ex) { MessageBox.Show(ex.Message); }
         }
         void PdfPrueba2()
         {
@@ -394,7 +394,7 @@ namespace SING
                 System.Diagnostics.Process.Start(dest);
 
             }
-            catch (Exception) { }
+            catch (Exception ex) { MessageBox.Show(ex.Message); }
         }
         void PdfPrueba3()
         {
@@ -501,7 +501,7 @@ namespace SING
                 System.Diagnostics.Process.Start(dest2);               
                 
             }
-            catch (Exception) { }
+            catch (Exception ex) { MessageBox.Show(ex.Message); }
         }
 
         /// <summary>

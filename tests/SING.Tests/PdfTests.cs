@@ -17,6 +17,8 @@ namespace SING.Tests
         {
             var archivos = new[] { "tamañoCarta.pdf", "tamañoCartaMargenes.pdf", "tamañoTicket.pdf" }
                 .Select(a => Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), a)).ToArray();
+            // Mono opens no document with Process.Start ("Access denied"), which the screen reports.
+            Dialogos.Iniciar();
             try
             {
                 foreach (var archivo in archivos)
