@@ -87,6 +87,13 @@ namespace SING
 
                 //datos pedido
                 DatosPedido(_numPedido);
+                PedidoDTO pedidoActual = await da.ObtenerPedido(_numPedido);
+                if (pedidoActual == null)
+                {
+                    return;
+                }
+                string codClientePedido = pedidoActual.CodCliente ?? "";
+                string codVendedorPedido = pedidoActual.CodVendedor ?? "";
 
                 //datos cliente SAE
                 ClienteDTO cliente = await api.ObtenerCliente(_codCliente);
@@ -99,16 +106,16 @@ namespace SING
                 //historial de movimientos del calculo de crédito
                 string fechaIni = DateTime.Now.AddYears(-1).ToString("yyyy-MM-dd");
                 string fechaFin = DateTime.Now.ToString("yyyy-MM-dd");
-                List<MovimientosCteDTO> movimientosAbiertos = api.ObtenerMovimientosClienteStatusPeriodo(bteCodCliente.Text, true, fechaIni, fechaFin);
+                List<MovimientosCteDTO> movimientosAbiertos = api.ObtenerMovimientosClienteStatusPeriodo(codClientePedido, true, fechaIni, fechaFin);
                 _movimientosAbiertos = (float)movimientosAbiertos.Sum(x => x.ImportePendiente);
                 txtMovAbiertos.Text = _movimientosAbiertos.ToString("C2");
                 gcSaldos.DataSource = movimientosAbiertos;
 
                 //pedidos abiertos del calculo de crédito
-                List<OrdenVentaDTO> datosPedidosAbiertos = await api.ObtenerOrdenesVentaPorVendedor(txtCodVendedor.Text.Trim());
+                List<OrdenVentaDTO> datosPedidosAbiertos = await api.ObtenerOrdenesVentaPorVendedor(codVendedorPedido.Trim());
                 // Orders are fetched by salesperson, then narrowed to this customer and to the
                 // state "Open".
-                var pedidosAbiertos = datosPedidosAbiertos.Where(x => x.Estado == "Open" && x.CodCliente == bteCodCliente.Text.Trim());
+                var pedidosAbiertos = datosPedidosAbiertos.Where(x => x.Estado == "Open" && x.CodCliente == codClientePedido.Trim());
                 _pedidosAbiertos = (float)pedidosAbiertos.Sum(X => X.ImporteIva);
                 txtPedAbiertos.Text = _pedidosAbiertos.ToString("C2");
                 gcPedidosAbiertos.DataSource = pedidosAbiertos.Select(x => new { x.FechaRegistro, x.CodCliente, x.Cliente, x.NoDocumento, x.ImporteIva, x.Estado });
