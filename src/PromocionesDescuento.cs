@@ -299,6 +299,7 @@ namespace SING
                 da.EliminarProductosPromocionDescuento(_idPromo);
                 da.EliminarTipoCtePromocionDescuento(_idPromo);
                 da.EliminarPromocionDescuento(_idPromo);
+                _evento = "agregar";
                 InicializarCampos("agregar");
                 this.tcDescuentos.SelectedTabPage = tpPrincipal;
             }
