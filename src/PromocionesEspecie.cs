@@ -234,6 +234,7 @@ namespace SING
                 da.EliminarProductosPromocionEspecie(_idPromo);
                 da.EliminarTipoCtePromocionEspecie(_idPromo);
                 da.EliminarPromocionEspecie(_idPromo);
+                _evento = "agregar";
                 InicializarCampos("agregar");
                 tcEspecie.SelectedTabPage = tpPrincipal;
             }
