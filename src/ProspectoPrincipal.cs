@@ -55,8 +55,6 @@ namespace SING
             // branch depends on this to leave the list ungrouped.
             gvProspectos.ClearGrouping();
 
-            Global.DP = "9999";
-
             // Ocultar o mostrar columnas según el departamento en el que se encuentra el usuario actual
             switch (Global.DP)
             {
