@@ -219,8 +219,10 @@ namespace SING
         private void gvReferencias_Click(object sender, EventArgs e)
         {
             // GetRow returns null when no row is focused (for example a click on an empty grid),
-            // and reading ID from null through dynamic then throws.
+            // so such a click is ignored.
             dynamic registro = gvReferencias.GetRow(gvReferencias.FocusedRowHandle);
+            if (registro == null)
+                return;
             _idReferencia = registro.ID;
 
             //mostrar datos de la referencia seleccionada
