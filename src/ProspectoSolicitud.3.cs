@@ -271,6 +271,8 @@ namespace SING
         {
             this.Cursor = Cursors.WaitCursor;
 
+            try
+            {
             // The lookup's EditValue must be a boxed int here, or the cast throws.
             var idDocumento = (int)lkDocumentos.EditValue;
             _documento = await da.ObtenerProspectoDocumento(_idSolicitud, idDocumento);
@@ -292,8 +294,16 @@ namespace SING
             }
 
             MostrarImagen(Imagen, ancho, alto);
-            // The cursor is reset only when loading and decoding succeed.
-            this.Cursor = Cursors.Default;
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+            finally
+            {
+                // The cursor is reset whether or not loading and decoding succeed.
+                this.Cursor = Cursors.Default;
+            }
         }
 
         private void btnComprobanteFacturacion_Click(object sender, EventArgs e)
@@ -449,9 +459,9 @@ namespace SING
             var puntajeReferencias = _totReferenciasAceptadas * 2;
             puntaje = puntaje + puntajeReferencias;
 
-            // Bands are half-open except the last, which includes 10. A score above 10, for
-            // example with 4 references (8 points) plus 2 more from the property, matches no band,
-            // so factorCredito stays 0 and the amount is 0.
+            // Bands are half-open except the last, which has no upper limit. A score above 10, for
+            // example with 4 references (8 points) plus 2 more from the property, falls in the
+            // last band.
             if (puntaje >= 6 & puntaje < 7)
             {
                 factorCredito = 0.5f;
@@ -464,7 +474,7 @@ namespace SING
             {
                 factorCredito = 0.7f;
             }
-            else if (puntaje >= 9 & puntaje <= 10)
+            else if (puntaje >= 9)
             {
                 factorCredito = 0.8f;
             }
