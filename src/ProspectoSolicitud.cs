@@ -198,10 +198,10 @@ namespace SING
             gvReferencias.Columns["RazonSocial"].SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Count;
             gvReferencias.Columns["LimiteCredito"].SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
             gvReferencias.Columns["LimiteCredito"].SummaryItem.FieldName = "LimiteCredito";
-            // The label says "Prom" but the summary type set just above is Sum, so the footer
+            // The label says "Total" to match the summary type set just above, Sum, so the footer
             // shows the total of every row in the grid, rejected references included. It does not
             // show an average, and it does not show the accepted-only total kept in the field.
-            gvReferencias.Columns["LimiteCredito"].SummaryItem.DisplayFormat = "Prom: {0:C2}";
+            gvReferencias.Columns["LimiteCredito"].SummaryItem.DisplayFormat = "Total: {0:C2}";
         }
 
         /// <summary>
