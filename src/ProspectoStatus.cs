@@ -34,7 +34,7 @@ namespace SING
 
         private void cboStatusDestino_SelectedIndexChanged(object sender, EventArgs e)
         {
-            _statusDestino = cboStatusDestino.SelectedText; 
+            _statusDestino = cboStatusDestino.Text; 
             
             // ARCHIVAR unlocks the approved amount, and CERRADO unlocks the customer number and
             // the PDF export.
@@ -114,6 +114,13 @@ namespace SING
             if (result == DialogResult.OK && file.FileName.ToString() != "")
             {
                 helper.CrearPdfProspecto(documentos, file.FileName);
+            }
+            else if (ckbArchivar.Checked)
+            {
+                ckbArchivar.CheckedChanged -= ckbArchivar_CheckedChanged;
+                ckbArchivar.Checked = false;
+                ckbArchivar.CheckedChanged += ckbArchivar_CheckedChanged;
+                ckbArchivar.Text = "NO DESCARGADO";
             }
 
             this.Cursor = Cursors.Default;
@@ -211,7 +218,7 @@ namespace SING
 
         private async void btnGuardar_Click(object sender, EventArgs e)
         {
-            _statusDestino = cboStatusDestino.SelectedText;
+            _statusDestino = cboStatusDestino.Text;
 
             //Validamos primero
             if (string.IsNullOrEmpty(cboStatusDestino.Text))
@@ -246,7 +253,7 @@ namespace SING
 
                 // COORDINADOR may approve at most 20000, so 20000 passes and 20001 is refused. No
                 // cap is checked here for ANALISTA.
-                if (_statusOrigen == "COORDINADOR" && Convert.ToInt32(txtMontoCreditoAutorizado.EditValue) > 20000)
+                if (_statusOrigen.ToUpper() == "COORDINADOR" && Convert.ToInt32(txtMontoCreditoAutorizado.EditValue) > 20000)
                 {
                     MessageBox.Show("El Status COORDINADOR solo puede autorizar un máximo de $20,000 de crédito.", "Información", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     txtMontoCreditoAutorizado.Focus();
@@ -281,7 +288,7 @@ namespace SING
 
             EDM.ProspectoComentario obj = new EDM.ProspectoComentario();
             obj.IDSolicitud = _idSolicitud;
-            obj.Status = cboStatusDestino.SelectedText;
+            obj.Status = _statusDestino;
             obj.Comentario = txtComentario.Text;
             obj.Usuario = Global.Usuario;
             obj.Fecha = DateTime.Now;
