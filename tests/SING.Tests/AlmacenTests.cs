@@ -230,12 +230,19 @@ INSERT INTO DepositoMetodosPagoBanco (CodMetodoPago, ClaveBanco, Banco, Dato1, D
                     Dialogos.Control<ButtonEdit>(m, "bteCodProducto").Text = "P2";
                     Enter(Dialogos.Control<ButtonEdit>(m, "bteCodProducto"));
                     Dialogos.Control<TextEdit>(m, "txtCantidad").Text = "1";
+                    // An unknown code is not saved with the product looked up before it.
+                    Dialogos.Control<ButtonEdit>(m, "bteCodProducto").Text = "P9";
+                    Enter(Dialogos.Control<ButtonEdit>(m, "bteCodProducto"));
+                    Clic(m, "btnGuardar");
+                    Dialogos.Control<ButtonEdit>(m, "bteCodProducto").Text = "P2";
+                    Enter(Dialogos.Control<ButtonEdit>(m, "bteCodProducto"));
                     Clic(m, "btnGuardar");
                     m.Close();
                 }));
                 Clic(forma, "btnManual");
                 Assert.Equal("No se seleccionó ninguna ubicación del catálogo.", Dialogos.Mensajes[0]);
-                Assert.StartsWith("Ya existe un registro para la combinación Zona: PKG1 / Ubicacion: K-01 / Producto: P2", Dialogos.Mensajes[1]);
+                Assert.Equal(new[] { "Producto NO encontrado. ", "Debe seleccionar un producto válido" }, Dialogos.Mensajes.Skip(1).Take(2));
+                Assert.StartsWith("Ya existe un registro para la combinación Zona: PKG1 / Ubicacion: K-01 / Producto: P2", Dialogos.Mensajes[3]);
                 Assert.Equal(4, new AccesoDatos().ObtenerInventario("INV01").Count);
             }
         }

@@ -241,6 +241,8 @@ INSERT INTO ComisionesIncentivoDetalle (Documento, CodProducto, Producto, Cantid
                 Assert.Equal("ANA", docs.GetRowCellValue(lista.IndexOf("F1"), "Vendedor"));
 
                 Dialogos.Control<DevExpress.XtraTab.XtraTabControl>(forma, "tcConsultaIncentivo").SelectedTabPageIndex = 1;
+                ClicFila(forma, "gcIncentivo", -1, true);
+                Assert.Equal(0, Vista(forma, "gcIncentivoDetalle").DataRowCount);
                 ClicFila(forma, "gcIncentivo", lista.IndexOf("F1"), true);
                 var detalle = Vista(forma, "gcIncentivoDetalle");
                 Assert.Equal(new[] { "MARTILLO", "DESARMADOR" }, Enumerable.Range(0, detalle.DataRowCount).Select(i => detalle.GetRowCellValue(i, "Producto")));

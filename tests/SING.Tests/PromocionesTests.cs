@@ -153,7 +153,7 @@ namespace SING.Tests
 
         /// <summary>
         /// A discount with its customer types and a product; Guardar twice keeps one promotion; edit;
-        /// after Nueva, Eliminar does not reach the promotion edited before; delete.
+        /// after Nueva, Eliminar does not reach the promotion edited before; delete, then add again.
         /// </summary>
         [Fact]
         public void Descuento_agrega_con_tipos_y_productos_edita_y_elimina()
@@ -195,12 +195,21 @@ namespace SING.Tests
                 Clic(f, "btnEliminar");
                 Assert.Empty(Filas(f, "gcDescuentos"));
                 Assert.Equal(0, Datos(db => db.PedidoPromocionDescuentoCte.Count() + db.PedidoPromocionDescuentoDetalle.Count()));
+
+                // After a delete the form adds again.
+                Pestana(f, "tcDescuentos", "tpEditar");
+                C<TextEdit>(f, "txtPromocion").Text = "OTOÑO";
+                C<DateEdit>(f, "dtFin").EditValue = DateTime.Today.AddDays(30);
+                C<CheckedListBoxControl>(f, "cklTiposCliente").SetItemChecked(0, true);
+                Clic(f, "btnGuardar");
+                Assert.Equal("OTOÑO", Datos(db => db.PedidoPromocionDescuento.Single()).Descripcion);
             }
         }
 
         /// <summary>
         /// An in-kind promotion for a quantity of 100 (once refused as a percentage), saved twice as one,
-        /// with a gift product whose quantity is edited in the grid; edit; Nueva then Eliminar; delete.
+        /// with a gift product whose quantity is edited in the grid; edit; Nueva then Eliminar; delete, then add
+        /// again.
         /// </summary>
         [Fact]
         public void Especie_agrega_con_tipos_y_regalos_edita_y_elimina()
@@ -245,6 +254,18 @@ namespace SING.Tests
                 Clic(f, "btnEliminar");
                 Assert.Empty(Filas(f, "gcEspecie"));
                 Assert.Equal(0, Datos(db => db.PedidoPromocionEspecieCte.Count() + db.PedidoPromocionEspecieDetalle.Count()));
+
+                // After a delete the form adds again.
+                Pestana(f, "tcEspecie", "tpEditar");
+                C<TextEdit>(f, "txtPromocion").Text = "CINTAZO";
+                EligeProducto("P1", "MARTILLO 16 OZ");
+                Boton(f, "bteProducto");
+                C<DateEdit>(f, "dtFin").EditValue = DateTime.Today.AddDays(30);
+                C<SpinEdit>(f, "spCantidad").Value = 100;
+                C<ComboBox>(f, "comboBox1").SelectedIndex = 1;
+                C<CheckedListBoxControl>(f, "cklTiposCliente").SetItemChecked(1, true);
+                Clic(f, "btnGuardar");
+                Assert.Equal("CINTAZO", Datos(db => db.PedidoPromocionEspecie.Single()).Promocion);
             }
         }
 

@@ -123,6 +123,15 @@ INSERT INTO ProspectoDocumento (IDSolicitud, IDDocumento, Nombre, Documento) VAL
                 Assert.Equal(5, ((vProspectos)abierta).ID);
                 Esperar(() => vista.RowCount == 5);
             }
+
+            // Loading the list keeps the department the user signed in with.
+            Global.DP = "5403";
+            using (var forma = new ProspectoPrincipal())
+            {
+                forma.Show();
+                Esperar(() => Dialogos.Control<SimpleButton>(forma, "btnCobertura").Text == "Cobertura (1)");
+                Assert.Equal("5403", Global.DP);
+            }
         }
 
         [Fact]
@@ -218,6 +227,16 @@ INSERT INTO ProspectoDocumento (IDSolicitud, IDDocumento, Nombre, Documento) VAL
                 Assert.Equal(14000f, solicitud.MontoCredito.Value, 0);
                 Assert.Equal(15000f, solicitud.MontoCreditoAutorizado);
             }
+
+            // Four accepted references and the property paid, 1 + 1 + 2 + 8 = 12 points: the top band, factor 0.8
+            // of the average accepted limit (110000 / 4).
+            Datos(db => db.Database.ExecuteSqlCommand("UPDATE ProspectoReferenciaComercial SET Status = 'ACEPTADA'; UPDATE ProspectoSolicitud SET Inmueble = 'PROPIO, PAGADO'"));
+            using (var forma = AbrirSolicitud(1))
+            {
+                Clic(forma, "btnCalcular");
+                Esperar(() => Datos(db => db.ProspectoSolicitud.Find(1).PuntajeCliente) == 12f);
+                Assert.Equal(22000f, Datos(db => db.ProspectoSolicitud.Find(1).MontoCredito.Value), 0);
+            }
         }
 
         static ProspectoStatus AbrirStatus(int id)
@@ -299,6 +318,10 @@ INSERT INTO ProspectoDocumento (IDSolicitud, IDDocumento, Nombre, Documento) VAL
             Dialogos.Control<TextEdit>(archivada, "txtComentario").Text = "cierre";
             Clic(archivada, "btnGuardar");
             Editar(archivada, "txtNumeroCliente", "C2");
+            // The export dialog cancelled: the archive button goes back off, so closing is still refused.
+            Dialogos.Archivo(null);
+            Dialogos.Control<CheckButton>(archivada, "ckbArchivar").Checked = true;
+            Esperar(() => archivada.Cursor == Cursors.Default);
             Clic(archivada, "btnGuardar");
             Assert.Equal(new[] { "No hay status de destino seleccionado", "Debe de registrar un comentario",
                 "El Status COORDINADOR solo puede autorizar un máximo de $20,000 de crédito.",
