@@ -1473,7 +1473,7 @@ namespace SING
 
             }
 
-            return respuesta == 1 ? true : false;
+            return respuesta == 1;
         }
 
 

@@ -112,7 +112,6 @@ namespace SING
             // Read before validation so the checks below know which extra fields the target status
             // needs.
             _statusDestino = cboStatusDestino.SelectedText;
-            float importeNC;
 
             if (string.IsNullOrEmpty(cboStatusDestino.Text))
             {
@@ -156,7 +155,7 @@ namespace SING
 
                 txtImporteNC.Focus();
             }
-            else if (_statusDestino == "CERRADO" && !float.TryParse(txtImporteNC.Text, out importeNC))
+            else if (_statusDestino == "CERRADO" && !float.TryParse(txtImporteNC.Text, out _))
             {
                 MessageBox.Show("El importe de la Nota de Crédito no es válido",
                     "Información", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -212,12 +211,10 @@ namespace SING
                                 dtFecha.DateTime,"",0F,false);
                             break;
                         case "CERRADO":
-                            bool ex = ckExcepcion.Checked == true ? true : false;
-
                             // The amount is parsed the same way as in the comparison above, so the
                             // stored value matches what was checked.
                             da.ActualizarAnomalia(_idAnomalia, cboStatusDestino.SelectedText,
-                                dtFecha.DateTime, txtNC.Text, Convert.ToSingle(txtImporteNC.Text), ex);
+                                dtFecha.DateTime, txtNC.Text, Convert.ToSingle(txtImporteNC.Text), ckExcepcion.Checked);
                             break;
                         // Other statuses update only the status text, with no date.
                         default:

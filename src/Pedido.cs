@@ -126,7 +126,7 @@ namespace SING
             _terminoPago = cliente.TerminoPago;
             bteCodTermsPago.Text = _codTerminoPago + "-" + _terminoPago;
             // Partial shipping is enabled only when the value is exactly "Partial".
-            _avisoEnvio = (cliente.AvisoEnvio == "Partial") ? true : false;
+            _avisoEnvio = cliente.AvisoEnvio == "Partial";
             _limiteCredito = cliente.LimiteCredito;
             _saldo = cliente.Saldo;
             // A manually chosen address from an earlier client must not carry over to the new one.
@@ -207,7 +207,7 @@ namespace SING
             }
 
             // Parsed with the current culture. The editor mask allows at most one decimal place.
-            _cantidad = System.Convert.ToSingle(txtCantidad.Text.ToString());
+            _cantidad = System.Convert.ToSingle(txtCantidad.Text);
             if (_cantidad <= 0)
             {
                 MessageBox.Show("La cantidad debe ser mayor a cero ", "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Information);

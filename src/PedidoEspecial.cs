@@ -563,7 +563,7 @@ namespace SING
             _terminoPago = cliente.TerminoPago;
             bteCodTermsPago.Text = _codTerminoPago + "-" + _terminoPago;
             // Only "Partial" turns on partial shipment; any other value leaves it off.
-            _avisoEnvio = cliente.AvisoEnvio == "Partial" ? true : false;
+            _avisoEnvio = cliente.AvisoEnvio == "Partial";
             _limiteCredito = cliente.LimiteCredito;
             _saldo = cliente.Saldo;
             //Variables Envio
@@ -666,7 +666,7 @@ namespace SING
             }
             // The designer mask allows up to six digits with no decimals. Text that is not a
             // number makes Convert.ToSingle throw.
-            _cantidad = Convert.ToSingle(txtCantidad.Text.ToString());
+            _cantidad = Convert.ToSingle(txtCantidad.Text);
             if (_cantidad <= 0)
             {
                 MessageBox.Show("La cantidad debe ser mayor a cero ", "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -681,7 +681,7 @@ namespace SING
                 txtCantidad.Focus();
                 return false;
             }
-            float precio = Convert.ToSingle(txtPrecio.Text.ToString());
+            float precio = Convert.ToSingle(txtPrecio.Text);
             if (precio <= 0)
             {
                 MessageBox.Show("El precio debe ser mayor a cero ", "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Information);
