@@ -2704,16 +2704,15 @@ namespace SING
         /// <summary>
         /// Eliminar agente comisionista
         /// </summary>
-        /// <param name="codVendedor"></param>
+        /// <param name="codZona"></param>
         /// <returns></returns>
-        public int EliminarComisionsita(string codVendedor)
+        public int EliminarComisionsita(string codZona)
         {
             using (var db = new SINGEntidades())
             {
                 try
                 {
-                    // The parameter is compared with CodZona, so it must be the zone code.
-                    var supervisor = db.JerarquiaComercial.Where(a => a.CodZona == codVendedor).FirstOrDefault();
+                    var supervisor = db.JerarquiaComercial.Where(a => a.CodZona == codZona).FirstOrDefault();
                     db.JerarquiaComercial.Remove(supervisor);
                     db.SaveChanges();
                     return 1;
