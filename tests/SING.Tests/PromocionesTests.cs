@@ -217,14 +217,18 @@ namespace SING.Tests
             using (var f = new PromocionesEspecie())
             {
                 f.Show();
-                Pestana(f, "tcEspecie", "tpEditar");
-                C<TextEdit>(f, "txtPromocion").Text = "MARTILLAZO";
-                EligeProducto("P1", "MARTILLO 16 OZ");
-                Boton(f, "bteProducto");
-                C<DateEdit>(f, "dtFin").EditValue = DateTime.Today.AddDays(30);
-                C<SpinEdit>(f, "spCantidad").Value = 100;
-                C<ComboBox>(f, "comboBox1").SelectedIndex = 1;
-                C<CheckedListBoxControl>(f, "cklTiposCliente").SetItemChecked(1, true);
+                void Captura(string promocion)
+                {
+                    Pestana(f, "tcEspecie", "tpEditar");
+                    C<TextEdit>(f, "txtPromocion").Text = promocion;
+                    EligeProducto("P1", "MARTILLO 16 OZ");
+                    Boton(f, "bteProducto");
+                    C<DateEdit>(f, "dtFin").EditValue = DateTime.Today.AddDays(30);
+                    C<SpinEdit>(f, "spCantidad").Value = 100;
+                    C<ComboBox>(f, "comboBox1").SelectedIndex = 1;
+                    C<CheckedListBoxControl>(f, "cklTiposCliente").SetItemChecked(1, true);
+                }
+                Captura("MARTILLAZO");
                 Clic(f, "btnGuardar");
                 Clic(f, "btnGuardar");
                 Assert.Equal(new[] { "Datos actualizados", "Datos actualizados" }, Dialogos.Mensajes);
@@ -256,14 +260,7 @@ namespace SING.Tests
                 Assert.Equal(0, Datos(db => db.PedidoPromocionEspecieCte.Count() + db.PedidoPromocionEspecieDetalle.Count()));
 
                 // After a delete the form adds again.
-                Pestana(f, "tcEspecie", "tpEditar");
-                C<TextEdit>(f, "txtPromocion").Text = "CINTAZO";
-                EligeProducto("P1", "MARTILLO 16 OZ");
-                Boton(f, "bteProducto");
-                C<DateEdit>(f, "dtFin").EditValue = DateTime.Today.AddDays(30);
-                C<SpinEdit>(f, "spCantidad").Value = 100;
-                C<ComboBox>(f, "comboBox1").SelectedIndex = 1;
-                C<CheckedListBoxControl>(f, "cklTiposCliente").SetItemChecked(1, true);
+                Captura("CINTAZO");
                 Clic(f, "btnGuardar");
                 Assert.Equal("CINTAZO", Datos(db => db.PedidoPromocionEspecie.Single()).Promocion);
             }
