@@ -1533,8 +1533,6 @@ namespace SING
                     return 1;
                
             }
-
-            return -1;                     
         }
 
 
