@@ -3717,10 +3717,9 @@ namespace SING
             {
                 try
                 {
-                    // FirstOrDefault picks a single detail row, so each call removes one line of
-                    // the count. A count with N lines needs N calls.
-                    var eliminar = db.DistribucionConteoDetalle.Where(e => e.IdConteo == idConteo).FirstOrDefault();
-                    db.DistribucionConteoDetalle.Remove(eliminar);
+                    // Every detail line of the count is removed in one call.
+                    var eliminar = db.DistribucionConteoDetalle.Where(e => e.IdConteo == idConteo).ToList();
+                    db.DistribucionConteoDetalle.RemoveRange(eliminar);
                     db.SaveChanges();
                     return 1; // Eliminado exitosamente
 

@@ -33,10 +33,10 @@ namespace SING
         string _evento, _codZona;
 
         /// <summary>
-        /// Rows the last import could not insert. Rebuilt on every import and null before the first
+        /// Rows the last import could not insert. Rebuilt on every import and empty before the first
         /// one.
         /// </summary>
-        List<ComisionesDocumentoRevision> _lstNoConsiderados;
+        List<ComisionesDocumentoRevision> _lstNoConsiderados = new List<ComisionesDocumentoRevision>();
 
         public ComisionesIncentivoConfiguracion()
         {

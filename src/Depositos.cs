@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Data.Entity;
 using System.IO;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 
 namespace SING
@@ -85,12 +86,21 @@ namespace SING
             Global.ExportarExcel(gvExportar);
         }
 
-        private void btnFiltrar_Click(object sender, EventArgs e)
+        private async void btnFiltrar_Click(object sender, EventArgs e)
         {
+            if (cbBancos.SelectedItem == null)
+            {
+                MessageBox.Show("Debe seleccionar un banco.");
+                return;
+            }
+            // Filtrar and Exportar wait until the run has bound its grids.
+            btnFiltrar.Enabled = false;
+            btnExportar.Enabled = false;
             // Any selection other than BMX runs the BBVA path.
-            if (cbBancos.SelectedItem.ToString() == "BMX") Banamex();
+            if (cbBancos.SelectedItem.ToString() == "BMX") await Banamex();
             else BBVA();
 
+            btnFiltrar.Enabled = true;
             btnExportar.Enabled = true;
         }
 
@@ -104,10 +114,9 @@ namespace SING
         }
 
         /// <summary>
-        /// Because this is async void, btnFiltrar_Click continues as soon as the first customer
-        /// lookup is awaited. The grids are bound only after the whole loop has finished.
+        /// btnFiltrar_Click awaits the whole loop. The grids are bound only after it has finished.
         /// </summary>
-        private async void Banamex()
+        private async Task Banamex()
         {
             lstExportar = new List<DiarioRecepcionEfectivo>();
             lstDepositos = new List<EDM.Deposito>();
@@ -118,8 +127,8 @@ namespace SING
             int linea = 0;
             for (int i = 0; i < gvLeer.DataRowCount; i++)
             {
-                // Fecha, Dato1, Dato2, Sucursal and Abono must be present in every row, because
-                // ToString on a missing cell throws. Only the two reference columns accept blanks.
+                // Fecha, Dato1, Dato2 and Sucursal must be present in every row, because ToString
+                // on a missing cell throws. Only the two reference columns and Abono accept blanks.
                 var dep = new DepositoBMX {
                     Fecha = gvLeer.GetRowCellValue(i, "Fecha").ToString(),
                     Dato1 = gvLeer.GetRowCellValue(i, "Dato1").ToString(),
@@ -127,7 +136,7 @@ namespace SING
                     Sucursal = gvLeer.GetRowCellValue(i, "Sucursal").ToString(),
                     Referencia = gvLeer.GetRowCellValue(i, "Referencia") == null ? "" : gvLeer.GetRowCellValue(i, "Referencia").ToString(),
                     Referencia2 = gvLeer.GetRowCellValue(i, "Referencia2") == null ? "" : gvLeer.GetRowCellValue(i, "Referencia2").ToString(),
-                    Abono = gvLeer.GetRowCellValue(i, "Abono").ToString()
+                    Abono = Convert.ToString(gvLeer.GetRowCellValue(i, "Abono"))
                 };
 
                 var metodoPago = da.ObtenerMetodoPagoBanamex(dep.Dato1, dep.Dato2, dep.Sucursal);
@@ -221,7 +230,7 @@ namespace SING
             for (int i = 0; i < gvLeer.DataRowCount; i++) {
                 DepositoBBVA b = new DepositoBBVA {
                     Fecha = gvLeer.GetRowCellValue(i, "Fecha").ToString(),
-                    Abono = gvLeer.GetRowCellValue(i, "Abono").ToString(),
+                    Abono = Convert.ToString(gvLeer.GetRowCellValue(i, "Abono")),
                     Referencia = gvLeer.GetRowCellValue(i, "Referencia") == null ? "" : gvLeer.GetRowCellValue(i, "Referencia").ToString(),
                     CodigoLeyenda = gvLeer.GetRowCellValue(i, "Referencia2") == null ? "" : gvLeer.GetRowCellValue(i, "Referencia2").ToString(),
                 };
@@ -229,7 +238,7 @@ namespace SING
                 // For BBVA, Referencia2 holds the legend code that selects the payment method. An
                 // empty result is still stored.
                 var metodoPago = da.ObtenerMetodoPagoBBVA(b.CodigoLeyenda);
-                if (!string.IsNullOrEmpty(b.Referencia) && Convert.ToDouble(b.Abono) > 0) {
+                if (!string.IsNullOrEmpty(b.Referencia) && !string.IsNullOrEmpty(b.Abono) && Convert.ToDouble(b.Abono) > 0) {
                     EDM.Deposito depo = new EDM.Deposito {
                         FechaRegistro = DateTime.Today,
                         FechaDeposito = Convert.ToDateTime(b.Fecha),

@@ -159,6 +159,9 @@ namespace SING
 
         void Agregar()
         {
+            // With no rep loaded or no customers there is no focused row to add.
+            if (gvClientesVendedor.GetRow(gvClientesVendedor.FocusedRowHandle) == null)
+                return;
             String codCliente = gvClientesVendedor.GetRowCellValue(gvClientesVendedor.FocusedRowHandle, "CodCliente").ToString();
             String cliente = gvClientesVendedor.GetRowCellValue(gvClientesVendedor.FocusedRowHandle, "Cliente").ToString();
 
@@ -454,8 +457,8 @@ namespace SING
             for (int i = 0; i < gvDatosExcel.DataRowCount; i++)
             {
                 var msjError = "";
-                var codVendedor = bteVendedor.Text.Trim();
-                var nombreVendedor = txtVendedor.Text.Trim();
+                var codVendedor = _codVendedor;
+                var nombreVendedor = _vendedor;
                 var nombreCliente = "";
                 var tipoRuta = "";
                 var frecuenciaVisita = "";
@@ -481,7 +484,7 @@ namespace SING
                     msjError = "Cliente NO encontrado en la BD.";
                     nombreCliente = "";
                 }
-                else if (cliente.CodVendedor != bteVendedor.Text)
+                else if (cliente.CodVendedor != _codVendedor)
                 {
                     msjError = "Codigo de vendedor seleccionado No pertenece a cliente";
                     nombreVendedor = "";
@@ -564,6 +567,9 @@ namespace SING
             String codCliente = gvDatosCargados.GetRowCellValue(gvDatosCargados.FocusedRowHandle, "CodCliente").ToString();
             String tipoRuta = gvDatosCargados.GetRowCellValue(gvDatosCargados.FocusedRowHandle, "TipoRuta").ToString();
             String frecuenciaVisita = gvDatosCargados.GetRowCellValue(gvDatosCargados.FocusedRowHandle, "FrecuenciaVisita").ToString();
+            // The placeholder of a customer without configuration is not saved; both values must be picked.
+            if (tipoRuta == "SIN CONFIGURAR" || frecuenciaVisita == "SIN CONFIGURAR")
+                return;
 
             //Actualiza BD SING
             EDM.PlanRutaConfiguracion prc = new EDM.PlanRutaConfiguracion();

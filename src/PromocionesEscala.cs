@@ -65,6 +65,12 @@ namespace SING
             catProductos.ShowDialog();
             this.Show();
 
+            if (string.IsNullOrEmpty(catProductos.codProducto))
+            {
+                MessageBox.Show("No se seleccionó ningún producto del catálogo.", "Información", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+
             try
             {
 

@@ -278,7 +278,7 @@ namespace SING
 
                     PedidoListaPrecios pedi = new PedidoListaPrecios();
 
-                    pedi.CodLista = gvLeer.GetRowCellValue(i, "Lista Precios").ToString().Trim();
+                    pedi.CodLista = Convert.ToString(gvLeer.GetRowCellValue(i, "Lista Precios")).Trim();
                     // List names from the file map to the short codes the grid filters use. "LISTA
                     // MAESTRA" and "DETALLE" both become "D", and any other text is passed on
                     // trimmed but otherwise unchanged.
@@ -307,7 +307,7 @@ namespace SING
                             pedi.CodLista = "MC";
                             break;
                     }
-                    pedi.CodProducto = gvLeer.GetRowCellValue(i, "Clave").ToString();
+                    pedi.CodProducto = Convert.ToString(gvLeer.GetRowCellValue(i, "Clave"));
                     // A missing product name is stored as "NO DISPONIBLE" rather than left null.
                     pedi.Producto = gvLeer.GetRowCellValue(i, "Producto") == null ? "NO DISPONIBLE" : gvLeer.GetRowCellValue(i, "Producto").ToString();
                     pedi.CantMin = Convert.ToSingle(gvLeer.GetRowCellValue(i, "Cant Min"));

@@ -89,15 +89,18 @@ namespace SING.Tests
         {
             var conteo = new DistribucionConteo { TipoConteo = "Ciclico", Codigo = "Z1", FechaProgramacion = new DateTime(2026, 3, 2), Finalizado = false };
             conteo.DistribucionConteoDetalle.Add(new DistribucionConteoDetalle { CodProducto = "P1", CodUbicacion = "A-01", Existencia = 10, PorSurtir = 2, Total = 12, CantidadContada = 0, Deferencia = 0, Contado = false });
+            conteo.DistribucionConteoDetalle.Add(new DistribucionConteoDetalle { CodProducto = "P2", CodUbicacion = "A-02", Existencia = 5, PorSurtir = 0, Total = 5, CantidadContada = 0, Deferencia = 0, Contado = false });
             Assert.Equal(1, da.AgregarConteo(conteo));
             Assert.Equal(0, da.AgregarConteo(new DistribucionConteo { Codigo = "Z1", Finalizado = false }));
             var pendiente = da.ObtenerConteosPendientes().Single();
-            var linea = da.ObtenerConteoDetalle(pendiente.Id).Single();
+            var linea = da.ObtenerConteoDetalle(pendiente.Id).First(l => l.CodProducto == "P1");
             linea.CantidadContada = 11;
             Assert.Equal(1, da.ActualizarConteoDetalle(linea));
-            Assert.Equal(11, da.ObtenerConteosResumenPeriodo(new DateTime(2026, 3, 1), new DateTime(2026, 3, 31)).Single().CantidadContada);
+            Assert.Equal(11, da.ObtenerConteosResumenPeriodo(new DateTime(2026, 3, 1), new DateTime(2026, 3, 31)).Single(x => x.CodProducto == "P1").CantidadContada);
             Assert.Empty(da.ObtenerConteosPeriodo(new DateTime(2026, 4, 1), new DateTime(2026, 4, 30)));
+            // Every line of the count goes, so the count itself can go.
             Assert.Equal(1, da.EliminarConteoDetalle(pendiente.Id));
+            Assert.Empty(da.ObtenerConteoDetalle(pendiente.Id));
             Assert.Equal(1, da.EliminarConteo(pendiente.Id));
             Assert.Empty(da.ObtenerConteosPendientes());
         }

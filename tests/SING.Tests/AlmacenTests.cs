@@ -347,10 +347,12 @@ INSERT INTO DepositoMetodosPagoBanco (CodMetodoPago, ClaveBanco, Banco, Dato1, D
             var banamex = Libro("Hoja1", 1, new[] { "Fecha", "Dato1", "Dato2", "Sucursal", "Referencia", "Referencia2", "Abono" },
                 new object[] { new DateTime(2026, 3, 2), "DEP EFECTIVO", "VENTANILLA", 870, "C1", null, 1500 },
                 new object[] { new DateTime(2026, 3, 3), "SPEI", "RECIBIDO", 1, "X9", 250, 0 },
-                new object[] { new DateTime(2026, 3, 3), "COMISION", "CARGO", 1, null, null, 10 });
+                new object[] { new DateTime(2026, 3, 3), "COMISION", "CARGO", 1, null, null, 10 },
+                new object[] { new DateTime(2026, 3, 5), "SPEI", "RECIBIDO", 1, "C1", 80, null });
             var bbva = Libro("Hoja1", 1, new[] { "Fecha", "Abono", "Referencia", "Referencia2" },
                 new object[] { new DateTime(2026, 3, 4), 300, "C1", "T20" },
-                new object[] { new DateTime(2026, 3, 4), 40, null, "T20" });
+                new object[] { new DateTime(2026, 3, 4), 40, null, "T20" },
+                new object[] { new DateTime(2026, 3, 5), null, "C1", "T20" });
             using (var forma = new Depositos())
             {
                 forma.Show();
@@ -360,12 +362,17 @@ INSERT INTO DepositoMetodosPagoBanco (CodMetodoPago, ClaveBanco, Banco, Dato1, D
                 Assert.Equal("", Dialogos.Control<TextEdit>(forma, "txtArchivo").Text);
                 Dialogos.Archivo(banamex);
                 Clic(forma, "btnLeerArchivo");
+                Clic(forma, "btnFiltrar");
+                Assert.Equal("Debe seleccionar un banco.", Dialogos.Mensajes.Last());
                 Dialogos.Control<ComboBoxEdit>(forma, "cbBancos").SelectedItem = "BMX";
                 Clic(forma, "btnFiltrar");
-                Esperar(() => registrar.DataRowCount == 2);
-                Assert.Equal(new object[] { "01", "03" }, Columna(registrar, "CodMetodoPago"));
-                Assert.Equal(new object[] { "C1", "19999" }, Columna(registrar, "CodCliente"));
-                Assert.Equal(new object[] { 1500f, 250f }, Columna(registrar, "Importe"));
+                // Exporting waits until every customer has been looked up.
+                var exportar = Dialogos.Control<SimpleButton>(forma, "btnExportar");
+                Assert.False(exportar.Enabled);
+                Esperar(() => exportar.Enabled);
+                Assert.Equal(new object[] { "01", "03", "03" }, Columna(registrar, "CodMetodoPago"));
+                Assert.Equal(new object[] { "C1", "19999", "C1" }, Columna(registrar, "CodCliente"));
+                Assert.Equal(new object[] { 1500f, 250f, 80f }, Columna(registrar, "Importe"));
 
                 var archivo = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xlsx");
                 Dialogos.Archivo(archivo);
@@ -374,7 +381,7 @@ INSERT INTO DepositoMetodosPagoBanco (CodMetodoPago, ClaveBanco, Banco, Dato1, D
                 {
                     var hoja = libro.Worksheets.First();
                     var importe = hoja.Row(1).CellsUsed().First(c => c.GetString() == "Amount").Address.ColumnNumber;
-                    Assert.Equal(new[] { -1500.0, -250.0 }, new[] { 2, 3 }.Select(r => hoja.Cell(r, importe).GetDouble()));
+                    Assert.Equal(new[] { -1500.0, -250.0, -80.0 }, new[] { 2, 3, 4 }.Select(r => hoja.Cell(r, importe).GetDouble()));
                 }
 
                 Dialogos.Control<TextEdit>(forma, "txtArchivo").Text = bbva;

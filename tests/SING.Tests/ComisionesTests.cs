@@ -110,6 +110,8 @@ INSERT INTO ComisionesRangoCobranza (RangoCobranza, DiasMin, DiasMax, PctCmnCobr
 
                 // Commission tab: the closing file, then both steps.
                 paginas.SelectedPageIndex = 1;
+                // Before any file is loaded, Agregar Revisados has no rows to go through.
+                Clic(forma, "btnAgregarRevisados");
                 Dialogos.Archivo(null);
                 Clic(forma, "btnLeerArchivo");
                 Assert.False(Dialogos.Control<SimpleButton>(forma, "btnActualizar").Enabled);

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Windows.Forms;
 using ClosedXML.Excel;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
@@ -40,6 +41,12 @@ namespace SING.Tests
         [Fact]
         public void Agrega_un_cliente_al_plan_del_vendedor_y_elimina_el_plan()
         {
+            using (var vacia = new PlanRutaConfiguracion())
+            {
+                vacia.Show();
+                // No rep loaded yet: Agregar has no customer to open.
+                Dialogos.Control<GridControl>(vacia, "gcClientesVendedor").ContextMenuStrip.Items["itemAgregar"].PerformClick();
+            }
             using (var forma = Abrir())
             {
                 Assert.Equal(new[] { "C1", "C2" }, Columna(Vista(forma, "gcSinPlanRuta"), "CodCliente"));
@@ -92,10 +99,19 @@ namespace SING.Tests
                 Assert.False(Dialogos.Control<SimpleButton>(forma, "btnRevisar").Enabled);
                 Dialogos.Archivo(archivo);
                 Clic(forma, "btnLeerArchivo");
+                // A code typed without Enter is not the rep whose plan is reviewed and replaced.
+                Dialogos.Control<ButtonEdit>(forma, "bteVendedor").Text = "Z2";
                 Clic(forma, "btnRevisar");
                 Esperar(() => Dialogos.Mensajes.Contains("Proceso Terminado"));
                 Assert.Equal(new[] { "", "Codigo de vendedor seleccionado No pertenece a cliente", "Semana incorrecta",
                     "Cliente No tiene configurado el Tipo de Ruta y Frecuencia" }, Columna(Vista(forma, "gcDatosCargados"), "Mensaje"));
+                // Only the week edited on the customer without configuration: its placeholder is not saved.
+                var revisados = Dialogos.Control<GridControl>(forma, "gcDatosCargados").Controls.OfType<DataGridView>().First();
+                Esperar(() => revisados.RowCount == 4);
+                revisados.CurrentCell = revisados["gridColumn10", 3];
+                revisados["gridColumn10", 3].Value = "Semana2";
+                revisados.CurrentCell = revisados["gridColumn10", 0];
+                Assert.Empty(Datos(db => db.PlanRutaConfiguracion.Where(c => c.CodCliente == "C2").ToList()));
 
                 Clic(forma, "btnActualizar");
                 Assert.Equal(" Registros Actualizados 1, Proceso terminado. ", Dialogos.Mensajes.Last());

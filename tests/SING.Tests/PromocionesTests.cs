@@ -120,7 +120,9 @@ namespace SING.Tests
                 h.Cell(1, 1).InsertData(new[] {
                     new object[] { "Lista Precios", "Clave", "Producto", "Cant Min", "Cant Max", "Precio" },
                     new object[] { "MAYOREO A", "P1", "MARTILLO", 11, 20, 4.25 },
-                    new object[] { "URBANO", "P1", "MARTILLO", 1, 10, 9 } });
+                    new object[] { "URBANO", "P1", "MARTILLO", 1, 10, 9 },
+                    new object[] { null, "P1", "MARTILLO", 1, 10, 7 },
+                    new object[] { "MAYOREO A", null, "MARTILLO", 1, 10, 8 } });
                 libro.SaveAs(hoja);
             }
             using (var f = new PromocionesListaPrecios())
@@ -134,12 +136,13 @@ namespace SING.Tests
 
                 Dialogos.Archivo(hoja);
                 Clic(f, "btnLeerArchivo");
-                Assert.Equal(2, Vista(f, "gcLeer").DataRowCount);
+                Assert.Equal(4, Vista(f, "gcLeer").DataRowCount);
                 Clic(f, "btnActualizar");
                 Assert.Equal(new[] { "D 1 6", "MA 1 5", "MA 11 4.25" }, Datos(db => db.PedidoListaPrecios.ToList()).Select(p => p.CodLista + " " + p.CantMin + " " + p.Precio).OrderBy(s => s));
-                Assert.Equal("URB", ((PedidoListaPrecios)Filas(f, "gcExcluidos").Single()).CodLista);
+                // Rows with a blank list or key cell are listed as not updated too.
+                Assert.Equal(new[] { "URB P1", " P1", "MA " }, Filas(f, "gcExcluidos").Cast<PedidoListaPrecios>().Select(p => p.CodLista + " " + p.CodProducto));
 
-                foreach (var (boton, listas) in new[] { ("btnExportarExcluidos", "URB"), ("btnExportar", "D MA MA") })
+                foreach (var (boton, listas) in new[] { ("btnExportarExcluidos", "MA URB"), ("btnExportar", "D MA MA") })
                 {
                     if (boton == "btnExportar") Pestana(f, "tcListaPrecios", "tpPrincipal");
                     string archivo = Path.Combine(dir, boton + ".xlsx");
@@ -294,6 +297,10 @@ namespace SING.Tests
                 Assert.Equal(11, C<SpinEdit>(f, "spCantMin").Value);
                 Rango(null, 11, 20);
                 ClicFila(f, "gcEscalas", Filas(f, "gcEscalas").FindIndex(r => ((vEscalaRangos)r).CantMin == 1));
+                // The catalog closed without a choice adds nothing.
+                Dialogos.AlAbrir<CatalogoProductos>(p => p.Close());
+                Clic(f, "btnProducto");
+                Assert.Equal("No se seleccionó ningún producto del catálogo.", Dialogos.Mensajes.Last());
                 EligeProducto("P1", "MARTILLO 16 OZ");
                 Clic(f, "btnProducto");
                 var producto = (vEscalaProductos)Filas(f, "gcEscalaProducto").Single();
